@@ -1,0 +1,10 @@
+using Communication.PELLADEX;
+
+namespace Communication.PELLADEX
+{
+    public class Response
+    {
+        public Cmd cmd;
+        public byte[] data;
+    }
+}

@@ -1,0 +1,9 @@
+namespace Gui.FileHandling;
+
+/// <summary>
+/// Currently an empty type with no members.
+/// </summary>
+public class FileSystem
+{
+
+}
