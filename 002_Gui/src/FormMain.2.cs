@@ -1,6 +1,4 @@
 using Communication;
-using Gui.Framework;
-using Gui.Other;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using System.Collections;

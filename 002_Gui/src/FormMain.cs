@@ -8,7 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using ST2com;
 using Gui.Helpers.GptFileHandling;
 using Gui.DBHandling;
 using static Gui.Helpers.GptFileHandling.GptFileReader;
@@ -282,12 +281,14 @@ namespace Gui
         private void DMPinit()
         {
             LoadDMPstdServers();
+            FillDMPservers();
             dataGridViewDMPservers.DataSource = DMPservers;
         }
 
         private void buttonSaveDMPserverSettings_Click(object sender, EventArgs e)
         {
             SaveDMPstdServers();
+            FillDMPservers();
         }
         private void SaveDMPstdServers()
         {

@@ -4,7 +4,6 @@ using System.IO.Pipes;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using motion.src.motion.src.util;
 using Newtonsoft.Json;
 
 namespace Gui.Helpers;

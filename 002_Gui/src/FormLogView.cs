@@ -1,0 +1,33 @@
+using System;
+using System.Windows.Forms;
+
+namespace Gui
+{
+    /// <summary>
+    /// Window that shows the serial traffic log as read-only text.
+    /// </summary>
+    public partial class FormLogView : Form
+    {
+        public FormLogView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Appends text at the end of the log; may be called from any thread.
+        /// </summary>
+        public void AppendText(string text)
+        {
+            if (IsDisposed)
+            {
+                return;
+            }
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action<string>(AppendText), text);
+                return;
+            }
+            textBoxLog.AppendText(text);
+        }
+    }
+}
