@@ -792,7 +792,7 @@ namespace Gui
             // 
             this.dataGridViewDMPservers.Location = new System.Drawing.Point(10, 272);
             this.dataGridViewDMPservers.Name = "dataGridViewDMPservers";
-            this.dataGridViewDMPservers.Size = new System.Drawing.Size(1080, 110);
+            this.dataGridViewDMPservers.Size = new System.Drawing.Size(1080, 120);
             this.dataGridViewDMPservers.TabIndex = 19;
             this.dataGridViewDMPservers.AllowUserToAddRows = false;
             this.dataGridViewDMPservers.AllowUserToDeleteRows = false;
@@ -806,9 +806,9 @@ namespace Gui
             // 
             // textBoxDMPstatResult
             // 
-            this.textBoxDMPstatResult.Location = new System.Drawing.Point(10, 390);
+            this.textBoxDMPstatResult.Location = new System.Drawing.Point(10, 400);
             this.textBoxDMPstatResult.Name = "textBoxDMPstatResult";
-            this.textBoxDMPstatResult.Size = new System.Drawing.Size(1080, 330);
+            this.textBoxDMPstatResult.Size = new System.Drawing.Size(1080, 320);
             this.textBoxDMPstatResult.TabIndex = 20;
             this.textBoxDMPstatResult.Anchor = ((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
             this.textBoxDMPstatResult.Font = new System.Drawing.Font("Courier New", 9F);
@@ -819,6 +819,7 @@ namespace Gui
             // 
             // tabPageDMP
             // 
+            this.tabPageDMP.AutoScroll = true;
             this.tabPageDMP.Location = new System.Drawing.Point(4, 22);
             this.tabPageDMP.Name = "tabPageDMP";
             this.tabPageDMP.Padding = new System.Windows.Forms.Padding(3);
@@ -864,8 +865,7 @@ namespace Gui
             // 
             // FormMain
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1280, 800);
             this.Controls.Add(this.tabControl);
             this.Controls.Add(this.tabControlConfAndSettings);
