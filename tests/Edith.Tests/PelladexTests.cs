@@ -141,7 +141,9 @@ namespace Edith.Tests
                 byte[] data = new byte[128];
                 data[0] = 0xAA; data[1] = 0xBB;
                 Assert.Equal(ConfigWriteResponse.Status.OK, p.ConfigWrite(true, 0x10, 2, 0x04, 0, data).status);
-                Assert.Equal(9u, p.ConfigWrite(false, 0x10, 2, 0x04, 0, data).failAddress);
+                ConfigWriteResponse failed = p.ConfigWrite(false, 0x10, 2, 0x04, 0, data);
+                Assert.Equal(ConfigWriteResponse.Status.WriteFailed, failed.status);
+                Assert.Equal(9u, failed.failAddress);
             }
             Assert.Equal((byte)Cmd.ExtendedConfigWrite, dev.Requests[0][5]);
             Assert.Equal(new byte[] { 0, 0, 0, 0x10, 2, 4, 0, 0xAA, 0xBB }, new ArraySegment<byte>(dev.Requests[0], 6, dev.Requests[0].Length - 6));

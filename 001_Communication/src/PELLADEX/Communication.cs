@@ -1169,6 +1169,7 @@ namespace Communication.PELLADEX
       }
       else if (rsp.cmd == Cmd.GenData && rsp.data != null && rsp.data.Length == 7)
       {
+        DecodedResponse.status = Status.WriteFailed;
         DecodedResponse.errorCode = rsp.data[0];
         DecodedResponse.failAddress = ((UInt32)rsp.data[1] << 24);
         DecodedResponse.failAddress += ((UInt32)rsp.data[2] << 16);

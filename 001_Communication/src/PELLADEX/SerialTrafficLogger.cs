@@ -36,7 +36,7 @@ namespace Communication.PELLADEX
                 try
                 {
                     var server = new NamedPipeServerStream(PipeName, PipeDirection.Out,
-                        NamedPipeServerStream.MaxAllowedServerInstances, PipeTransmissionMode.Message,
+                        NamedPipeServerStream.MaxAllowedServerInstances, PipeTransmissionMode.Byte,
                         PipeOptions.Asynchronous);
 
                     // Blocks a pool thread until a tool connects; cancellation is only noticed
