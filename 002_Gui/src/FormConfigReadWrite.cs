@@ -165,7 +165,7 @@ namespace Gui {
 
             SetStatus(translator.GetStringForKey("ReadingConfigData"));
             //get the size of the eeprom
-            InfoRequestResponse myReqExec = pelladex.InfoRequest(InfoRequestType.EEPROM);
+            InfoRequestResponse myReqExec = pelladex.InfoRequest(InfoRequestType.EEPROMInfo);
             // Any other response type means the size is unknown, so nothing is read and the dialog
             // is not closed with OK.
             if (myReqExec is InfoRequestResponseEEPROM) {
@@ -242,7 +242,7 @@ namespace Gui {
         private void ConfigWrite() {
             SetStatus("Writing config");
             ConfigWriteResponse cfW = pelladex.ConfigWrite(true, address, (byte)data.Length, (byte)0x04, 0x00, data);
-            if (cfW.status != ConfigWriteResponse.Status.Success) {
+            if (cfW.status != ConfigWriteResponse.Status.OK) {
                 SetStatus(translator.GetStringForKey("CommunicationError")); 
             }
             else {
@@ -349,7 +349,7 @@ namespace Gui {
 
                         Array.Copy(data, i, writeData,0, blockLength);
                         ConfigWriteResponse configWriteResp = pelladex.ConfigWrite(true, address, (byte)blockLength, (byte)0x04, 0x00, writeData);
-                        if (configWriteResp.status != ConfigWriteResponse.Status.Success) {
+                        if (configWriteResp.status != ConfigWriteResponse.Status.OK) {
                             success = false;
                             break;
                         }
