@@ -76,6 +76,8 @@ namespace Edith.Tests
             tmc.ValueChangedTMC += (s, e) => raised++;
             tmc.LoadConfig(Config(), Map());
             Find<ComboBox>(tmc, "cbxTMC").SelectedIndex = 1;
+            // The suppression panel reads its text from its embedded resources.
+            Find<ComboBox>(tmc, "comboBoxTMCCapability").SelectedIndex = (int)Capabilities.AlarmSuppression;
             Find<ComboBox>(tmc, "comboBoxTMCCapability").SelectedIndex = (int)Capabilities.BCCSensor;
             Find<ComboBox>(tmc, "cbxAlarmTypeInitAbsenceTimer").SelectedIndex = 2;
             Find<CheckBox>(tmc, "checkBoxTMCLogOpt_3").Checked = true;
