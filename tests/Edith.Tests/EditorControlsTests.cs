@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Gui;
 using Gui.FileHandling;
+using Gui.Helpers;
 using Xunit;
 
 namespace Edith.Tests
@@ -14,29 +15,19 @@ namespace Edith.Tests
     /// </summary>
     public class EditorControlsTests
     {
-        static string Set(string name, int first, int step, int count) =>
-            $"<ItemSet name=\"{name}\">" + string.Concat(Enumerable.Range(0, count).Select(i =>
-                $"<Item name=\"{i + 1}\" value=\"{first + i * step}\"/>")) + "</ItemSet>";
-
-        static MapFile Map()
-        {
-            string path = Path.GetTempFileName();
-            File.WriteAllText(path, "<Map>" + Set("TSCBaseAddress", 0x2000, 6, 16) + Set("TCCBaseAddress", 0x2100, 6, 4)
-                + Set("weekdays", 0, 1, 8) + Set("TMCBaseAddress", 0x2200, 47, 2) + Set("TMCCapabilities", 0, 1, 8)
-                + Set("IEVENT", 0, 1, 2) + Set("ISID", 0, 1, 2) + Set("txAlarmTypes", 0, 1, 3)
-                + Set("RSBaseAddress", 0x3000, 48, 2) + Set("SSMBaseAddress", 0x3100, 60, 2) + "</Map>");
-            MapFile map = MapFile.Parse(path);
-            File.Delete(path);
-            return map;
-        }
+        /// <summary>The map that ships for the NIC-2 model.</summary>
+        static MapFile Map() =>
+            MapFile.Parse(Path.Combine(AssemblyInformation.AppDataPath, "NIC2", "MapFiles", "map.trw"));
 
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
+
+        static void Pick(ComboBox box, int value) => box.SelectedItem = box.Items.Cast<Item>().First(i => i.Value == value);
 
         /// <summary>Second record of each kind holds zeros; the rest of the image is erased.</summary>
         static ConfigFile Config()
         {
             ConfigFile config = ConfigFile.CreateEmpty();
-            foreach (uint address in new uint[] { 0x2006, 0x2106, 0x222F, 0x3030, 0x313C })
+            foreach (uint address in new uint[] { 0x1006, 0x1106, 0x202F, 0x3030, 0x403C })
                 config.Insert(address, new byte[60]);
             return config;
         }
@@ -51,8 +42,8 @@ namespace Edith.Tests
             Find<ListBox>(tsc, "listBoxInfo").SelectedIndex = 1;
             Find<NumericUpDown>(tsc, "numericUpDownTscIntStartHH").Value = 7;
             Assert.Equal(1, raised);
-            Assert.Equal(new byte[] { 0, 0, 7, 0, 0, 0 }, tsc.GetTscConfig(0x2006));
-            Assert.Equal(Enumerable.Repeat((byte)0xFF, 6), tsc.GetTscConfig(0x2000));
+            Assert.Equal(new byte[] { 0, 0, 7, 0, 0, 0 }, tsc.GetTscConfig(0x1006));
+            Assert.Equal(Enumerable.Repeat((byte)0xFF, 6), tsc.GetTscConfig(0x1000));
         }
 
         [Fact]
@@ -65,7 +56,7 @@ namespace Edith.Tests
             Find<ListBox>(tcc, "listBoxInfo").SelectedIndex = 1;
             Find<CheckBox>(tcc, "checkBoxTCCEnabled").Checked = false;
             Assert.Equal(1, raised);
-            Assert.Equal(new byte[] { 0x80, 0, 0, 0, 0, 0 }, tcc.GetTccConfig(0x2106));
+            Assert.Equal(new byte[] { 0x80, 0, 0, 0, 0, 0 }, tcc.GetTccConfig(0x1106));
         }
 
         [Fact]
@@ -77,16 +68,18 @@ namespace Edith.Tests
             tmc.LoadConfig(Config(), Map());
             Find<ComboBox>(tmc, "cbxTMC").SelectedIndex = 1;
             // The suppression panel reads its text from its embedded resources.
-            Find<ComboBox>(tmc, "comboBoxTMCCapability").SelectedIndex = (int)Capabilities.AlarmSuppression;
-            Find<ComboBox>(tmc, "comboBoxTMCCapability").SelectedIndex = (int)Capabilities.BCCSensor;
-            Find<ComboBox>(tmc, "cbxAlarmTypeInitAbsenceTimer").SelectedIndex = 2;
+            Pick(Find<ComboBox>(tmc, "comboBoxTMCCapability"), (int)Capabilities.AlarmSuppression);
+            Pick(Find<ComboBox>(tmc, "comboBoxTMCCapability"), (int)Capabilities.BCCSensor);
+            Pick(Find<ComboBox>(tmc, "cbxAlarmTypeInitAbsenceTimer"), 3);
             Find<CheckBox>(tmc, "checkBoxTMCLogOpt_3").Checked = true;
-            byte[] record = tmc.GetTmcConfig(0x222F);
+            byte[] record = tmc.GetTmcConfig(0x202F);
             Assert.True(raised > 0);
             Assert.Equal((byte)Capabilities.BCCSensor, record[0]);
-            Assert.Equal(2, record[31 + 6]);
+            Assert.Equal(3, record[31 + 6]);
             Assert.Equal(0x08, record[46]);
-            Assert.Equal(0xFF, tmc.GetTmcConfig(0x2200)[0]);
+            Assert.Equal(0xFF, tmc.GetTmcConfig(0x2000)[0]);
+            // The capability panel is chosen by casting the map's item values to Capabilities.
+            Assert.All(Map().GetItemSet("TMCCapabilities"), i => Assert.True(Enum.IsDefined(typeof(Capabilities), i.Value)));
         }
 
         /// <summary>Types hex into the raw-bytes editor of the second record.</summary>
@@ -122,7 +115,7 @@ namespace Edith.Tests
             ssm.LoadConfig(Config(), Map());
             RawEdit(ssm, string.Join(" ", Enumerable.Repeat("A5", 60)));
             Assert.Equal(1, raised);
-            Assert.Equal(Enumerable.Repeat((byte)0xA5, 60), ssm.GetSSMConfig(0x313C));
+            Assert.Equal(Enumerable.Repeat((byte)0xA5, 60), ssm.GetSSMConfig(0x403C));
         }
 
         [Fact]
