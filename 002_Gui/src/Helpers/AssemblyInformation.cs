@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Reflection;
 
@@ -10,12 +11,14 @@ namespace Gui.Helpers
     {
         /// <summary>
         /// The AppData folder next to Edith.exe (edith.xml, Languages, the care phone folders).
+        /// CodeBase keeps the assembly's own folder when the runtime shadow-copies it.
         /// </summary>
         public static string AppDataPath
         {
             get
             {
-                return Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "AppData");
+                string assembly = new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath;
+                return Path.Combine(Path.GetDirectoryName(assembly), "AppData");
             }
         }
     }
