@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Gui
 {
-    public partial class GartarixGUI : UserControl
+    public partial class NyflexGUI : UserControl
     {
         /// <summary>
         /// Text fields here allow at most 48 characters; password fields allow 32.

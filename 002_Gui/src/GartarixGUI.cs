@@ -10,7 +10,7 @@ using Newtonsoft.Json;
 
 namespace Gui
 {
-    public partial class GartarixGUI : UserControl
+    public partial class NyflexGUI : UserControl
     {
         /// <summary>
         /// Each destination row aligns on columns at x 135, 324, 514, 704 and 892.
@@ -18,7 +18,7 @@ namespace Gui
         private void InitializeComponentPart7()
         {
             System.ComponentModel.ComponentResourceManager resources =
-                new System.ComponentModel.ComponentResourceManager(typeof(GartarixGUI));
+                new System.ComponentModel.ComponentResourceManager(typeof(NyflexGUI));
 
             this.comboBoxConnectionType_C_EXT_CFG.Location = new System.Drawing.Point(892, 145);
             this.comboBoxConnectionType_C_EXT_CFG.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);

@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 
 namespace Gui
 {
-	public partial class GartarixGUI : System.Windows.Forms.UserControl
+	public partial class NyflexGUI : System.Windows.Forms.UserControl
 	{
 
         /// <summary>
@@ -16,7 +16,7 @@ namespace Gui
         /// </summary>
         private void InitializeComponentPart9()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GartarixGUI));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NyflexGUI));
             this.textBoxIPCode_c_EXT_CFG.TabIndex = 53;
             this.numericUpDownProtocolOptions_e_EXT_CFG.Location = new System.Drawing.Point(1224, 278);
             this.numericUpDownProtocolOptions_e_EXT_CFG.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);

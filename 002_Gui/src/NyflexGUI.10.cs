@@ -2,13 +2,7 @@ using System.Windows.Forms;
 using System.Net.Http;
 using System.IO.Compression;
 using System.Drawing;
-using NyFlex;
-using NTPTime;
-using FXSError;
-using FXSConfigFiles;
 using Newtonsoft.Json;
-using LogUtils;
-using Modmon;
 
 namespace Gui
 {

@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using Messages;
-using Nyflex;
 using Communication;
-using Support;
 using System.IO.Compression;
 
 namespace Gui

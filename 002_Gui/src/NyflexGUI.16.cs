@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.IO.Compression;
 using System.Timers;
-using EliCoupleFramework;
 using System.Security;
 
 namespace Gui

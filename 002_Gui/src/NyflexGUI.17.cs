@@ -1,12 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using EDITH;
-using EDITH.Settings;
-using Edith;
 using System.Drawing;
-using EDITH.NewSettings;
-using EDITH.Support;
 using Communication;
 using System.Net.Http;
 using Newtonsoft.Json;

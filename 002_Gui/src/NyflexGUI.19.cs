@@ -5,9 +5,6 @@ using Communication;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Gui.Presets;
-using Gui.DataStructures;
-using Gui.Edith;
 
 using System.IO.Compression;
 using System.Security.Cryptography;

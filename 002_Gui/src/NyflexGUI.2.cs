@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Communication.PELLADEX;
 using Gui.Helpers;
-using Gui.Helpers.Parsing;
 using Gui.FileHandling;
 using System.Net.Http.Headers;
 using static Communication.PELLADEX.PELLADEX;

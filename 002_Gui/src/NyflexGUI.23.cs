@@ -2,10 +2,7 @@ using System.Windows.Forms;
 using System.Net.Http;
 using System.Security;
 using Newtonsoft.Json;
-using Communication.QRCodeScanning;
 using System.Xml.XPath;
-using nsNyflex;
-using AvpCommunication;
 
 namespace Gui
 {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using CommonUtils;
-using Logic;
 using Communication;
 using System.Xml.XPath;
 using System.Security.Cryptography.X509Certificates;

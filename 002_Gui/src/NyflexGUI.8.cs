@@ -1,4 +1,3 @@
-using Communication.Protocol;
 using System;
 using System.ComponentModel;
 using System.Drawing;
