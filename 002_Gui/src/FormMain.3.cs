@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Gui.DBHandling;
+using Gui.FileHandling;
 using Gui.Helpers;
 using Gui.Helpers.GptFileHandling;
 using Timer = System.Windows.Forms.Timer;
@@ -24,9 +25,14 @@ namespace Gui
         private ListViewColumnSorter lvwColumnSorter;
         private Timer searchDelayTimer;
         private Timer resizeTimer;
+        /// <summary>
+        /// The settings editor for the selected care phone, on the first page of tabControl.
+        /// </summary>
+        internal NyflexGUI nyflexGUI;
 
         public FormMain()
         {
+            AppConfig.Init();
             InitializeComponent();
             DMPservers = new BindingList<DMPServer>();
             dbh = new DBHandler(DMPservers);
@@ -38,7 +44,27 @@ namespace Gui
             stepSize = 16;
             dataGridViewDMPservers.AutoGenerateColumns = false;
             DMPinit();
+            AddEditor();
+            // The editor brings thousands of settings; without BeginUpdate the list redraws on
+            // every item added.
+            lvControls.BeginUpdate();
             SetupGPTsearch();
+            lvControls.EndUpdate();
+        }
+
+        /// <summary>
+        /// Puts an editor for the selected care phone (no device connected) on a new first page of
+        /// tabControl, before the settings search indexes the pages.
+        /// </summary>
+        private void AddEditor()
+        {
+            CarePhone carePhone = AppConfig.CarePhones[AppConfig.SelectedCarePhone];
+            nyflexGUI = new NyflexGUI(null, carePhone);
+            nyflexGUI.Dock = DockStyle.Fill;
+            TabPage page = new TabPage(carePhone.ToString());
+            page.Controls.Add(nyflexGUI);
+            tabControl.TabPages.Insert(0, page);
+            tabControl.SelectedTab = page;
         }
 
         private void FillDMPservers()
