@@ -26,7 +26,7 @@ namespace Gui
         private Timer searchDelayTimer;
         private Timer resizeTimer;
         /// <summary>
-        /// The settings editor for the selected care phone, on the first page of tabControl.
+        /// The settings editor for the selected care phone, on its own page of tabControl.
         /// </summary>
         internal NyflexGUI nyflexGUI;
 
@@ -53,7 +53,7 @@ namespace Gui
         }
 
         /// <summary>
-        /// Puts an editor for the selected care phone (no device connected) on a new first page of
+        /// Puts an editor for the selected care phone (no device connected) on a new page of
         /// tabControl, before the settings search indexes the pages.
         /// </summary>
         private void AddEditor()
@@ -63,8 +63,7 @@ namespace Gui
             nyflexGUI.Dock = DockStyle.Fill;
             TabPage page = new TabPage(carePhone.ToString());
             page.Controls.Add(nyflexGUI);
-            tabControl.TabPages.Insert(0, page);
-            tabControl.SelectedTab = page;
+            tabControl.TabPages.Add(page);
         }
 
         private void FillDMPservers()

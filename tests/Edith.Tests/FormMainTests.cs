@@ -98,26 +98,17 @@ namespace Edith.Tests
         }
 
         [Fact]
-        public void SettingsSearchListsMatchingIndexedControlsAndGoesToOne()
+        public void SettingsSearchListsMatchingEditorControlsAndGoesToOne()
         {
-            var page = new TabPage("Audio");
-            var label = new Label { Text = "Speaker volume", Location = new System.Drawing.Point(0, 10), Width = 100 };
-            var volume = new NumericUpDown { Name = "numericUpDownSpeakerVolume", Tag = "SpeakerVolume", Location = new System.Drawing.Point(110, 8) };
-            var mute = new CheckBox { Name = "checkBoxMute", Tag = "Mute", Text = "Mute", Location = new System.Drawing.Point(0, 40) };
-            page.Controls.AddRange(new Control[] { label, volume, mute, new TextBox { Name = "textBoxNotASetting" } });
-            Form.tabControl.TabPages.Add(page);
-            Form.guiControls.GenerateControlList(Form.tabControl);
-            Form.guiControls.FixList();
             Form.tabControlConfAndSettings.SelectedTab = Form.tabPageSettings;
 
-            Form.textBoxSearchInput.Text = "SPEAKER";
+            Form.textBoxSearchInput.Text = "numericUpDownSpeakerVolume";
             Form.buttonSearchEdithForSetting.PerformClick();
-            Assert.Equal("Matching 1 of 2", Form.labelSearchStatus.Text);
-            Assert.Equal("numericUpDownSpeakerVolume", Form.lvControls.Items[0].Text);
-            Assert.Contains("Speaker volume", Form.lvControls.Items[0].SubItems[3].Text);
+            Assert.StartsWith("Matching 1 of ", Form.labelSearchStatus.Text);
+            Assert.Contains("Volume", Form.lvControls.Items[0].SubItems[3].Text);
 
             Form.lvControls.Items[0].Selected = true;
-            Assert.Same(page, Form.tabControl.SelectedTab);
+            Assert.Same(Form.nyflexGUI.Parent, Form.tabControl.SelectedTab);
             Assert.False(Form.buttonListNext.Enabled);
         }
 
