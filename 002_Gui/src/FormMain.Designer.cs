@@ -94,6 +94,14 @@ namespace Gui
             this.tabPageDMP = new System.Windows.Forms.TabPage();
             this.tabControl = new System.Windows.Forms.TabControl();
             this.dMPServerBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.languageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.languageToolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.addLanguageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.removeLanguageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.translateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.translateSettingsEditorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.translateConfigReadWriteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.translateMigrationToolToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.tabControlConfAndSettings.SuspendLayout();
             this.tabPageConfig.SuspendLayout();
@@ -124,7 +132,9 @@ namespace Gui
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileToolStripMenuItem});
+            this.fileToolStripMenuItem,
+            this.languageToolStripMenuItem,
+            this.translateToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1280, 24);
@@ -858,6 +868,58 @@ namespace Gui
             this.tabControl.TabIndex = 2;
             this.tabControl.Controls.Add(this.tabPageDMP);
             // 
+            // languageToolStripMenuItem
+            // 
+            this.languageToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.languageToolStripSeparator,
+            this.addLanguageToolStripMenuItem,
+            this.removeLanguageToolStripMenuItem});
+            this.languageToolStripMenuItem.Name = "languageToolStripMenuItem";
+            this.languageToolStripMenuItem.Text = "&Language";
+            this.languageToolStripMenuItem.DropDownOpening += new System.EventHandler(this.languageToolStripMenuItem_DropDownOpening);
+            // 
+            // languageToolStripSeparator
+            // 
+            this.languageToolStripSeparator.Name = "languageToolStripSeparator";
+            // 
+            // addLanguageToolStripMenuItem
+            // 
+            this.addLanguageToolStripMenuItem.Name = "addLanguageToolStripMenuItem";
+            this.addLanguageToolStripMenuItem.Text = "&Add language...";
+            this.addLanguageToolStripMenuItem.Click += new System.EventHandler(this.addLanguageToolStripMenuItem_Click);
+            // 
+            // removeLanguageToolStripMenuItem
+            // 
+            this.removeLanguageToolStripMenuItem.Name = "removeLanguageToolStripMenuItem";
+            this.removeLanguageToolStripMenuItem.Text = "&Remove language";
+            // 
+            // translateToolStripMenuItem
+            // 
+            this.translateToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.translateSettingsEditorToolStripMenuItem,
+            this.translateConfigReadWriteToolStripMenuItem,
+            this.translateMigrationToolToolStripMenuItem});
+            this.translateToolStripMenuItem.Name = "translateToolStripMenuItem";
+            this.translateToolStripMenuItem.Text = "&Translate";
+            // 
+            // translateSettingsEditorToolStripMenuItem
+            // 
+            this.translateSettingsEditorToolStripMenuItem.Name = "translateSettingsEditorToolStripMenuItem";
+            this.translateSettingsEditorToolStripMenuItem.Text = "&Settings editor...";
+            this.translateSettingsEditorToolStripMenuItem.Click += new System.EventHandler(this.translateSettingsEditorToolStripMenuItem_Click);
+            // 
+            // translateConfigReadWriteToolStripMenuItem
+            // 
+            this.translateConfigReadWriteToolStripMenuItem.Name = "translateConfigReadWriteToolStripMenuItem";
+            this.translateConfigReadWriteToolStripMenuItem.Text = "&Config read/write dialog...";
+            this.translateConfigReadWriteToolStripMenuItem.Click += new System.EventHandler(this.translateConfigReadWriteToolStripMenuItem_Click);
+            // 
+            // translateMigrationToolToolStripMenuItem
+            // 
+            this.translateMigrationToolToolStripMenuItem.Name = "translateMigrationToolToolStripMenuItem";
+            this.translateMigrationToolToolStripMenuItem.Text = "&Migration tool...";
+            this.translateMigrationToolToolStripMenuItem.Click += new System.EventHandler(this.translateMigrationToolToolStripMenuItem_Click);
+            // 
             // dMPServerBindingSource
             // 
             this.dMPServerBindingSource.DataSource = typeof(Gui.FormMain.DMPServer);
@@ -977,5 +1039,13 @@ namespace Gui
         internal System.Windows.Forms.TabPage tabPageDMP;
         internal System.Windows.Forms.TabControl tabControl;
         internal System.Windows.Forms.BindingSource dMPServerBindingSource;
+        internal System.Windows.Forms.ToolStripMenuItem languageToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripSeparator languageToolStripSeparator;
+        internal System.Windows.Forms.ToolStripMenuItem addLanguageToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem removeLanguageToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem translateToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem translateSettingsEditorToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem translateConfigReadWriteToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem translateMigrationToolToolStripMenuItem;
     }
 }

@@ -1,5 +1,8 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
+using Gui.FileHandling;
 
 namespace Gui
 {
@@ -13,6 +16,10 @@ namespace Gui
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Translators read the language folder of the UI culture they are created under, so the
+            // chosen language is set before any form is built.
+            Thread.CurrentThread.CurrentUICulture = CultureInfo.DefaultThreadCurrentUICulture =
+                new CultureInfo(AppConfig.LangCode);
             Application.Run(new FormMain());
         }
     }

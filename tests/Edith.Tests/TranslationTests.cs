@@ -1,0 +1,144 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Gui;
+using Gui.FileHandling;
+using Gui.Helpers;
+using Xunit;
+
+namespace Edith.Tests
+{
+    /// <summary>
+    /// Translation as FormMain joins it, in Frisian: a language the tests add (a copy of English)
+    /// and remove again with its translations. The thread's UI culture stands for the one Program
+    /// sets at start.
+    /// </summary>
+    public class TranslationTests : FormTest, IDisposable
+    {
+        static readonly CultureInfo Frisian = CultureInfo.GetCultureInfo("fy");
+        readonly CultureInfo oldCulture = Thread.CurrentThread.CurrentUICulture;
+
+        static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
+
+        /// <summary>
+        /// Runs action and answers each modal dialog it opens with answer.
+        /// </summary>
+        static void Answering<T>(Action<T> answer, Action action) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (T f in Application.OpenForms.OfType<T>().Where(f => f.Modal).ToList())
+                    answer(f);
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+        }
+
+        /// <summary>
+        /// A right-click on control in translation mode; the translate dialog gets text and OK.
+        /// </summary>
+        static void Translate(Control control, string text)
+        {
+            Answering<FormTranslateString>(f => { f.TranslatedText = text; f.DialogResult = DialogResult.OK; },
+                () => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) }));
+        }
+
+        /// <summary>
+        /// Opens the Language menu and finds language's item in it or in its submenu menu.
+        /// </summary>
+        ToolStripItem MenuItem(ToolStripMenuItem menu, string language)
+        {
+            Form.languageToolStripMenuItem.ShowDropDown();
+            Form.languageToolStripMenuItem.HideDropDown();
+            return menu.DropDownItems.Cast<ToolStripItem>().SingleOrDefault(i => Equals(i.Tag, CultureInfo.GetCultureInfo(language)));
+        }
+
+        [Fact]
+        public void LanguageIsAddedChosenAndRemovedInTheLanguageMenu()
+        {
+            Answering<FormAddLanguage>(f =>
+            {
+                var box = (ComboBox)Find(f, "comboBoxLanguage");
+                box.SelectedItem = Frisian;
+                f.DialogResult = DialogResult.OK;
+            }, () => Form.addLanguageToolStripMenuItem.PerformClick());
+            Assert.Contains(Frisian, Translator.InstalledLanguages);
+
+            Assert.Equal(1, ClosingDialogs(() => MenuItem(Form.languageToolStripMenuItem, "fy").PerformClick()));
+            Assert.Contains("<Language>fy</Language>", File.ReadAllText(Path.Combine(AssemblyInformation.AppDataPath, "edith.xml")));
+            Assert.True(((ToolStripMenuItem)MenuItem(Form.languageToolStripMenuItem, "fy")).Checked);
+            Assert.Null(MenuItem(Form.removeLanguageToolStripMenuItem, "fy"));
+
+            Assert.Equal(1, ClosingDialogs(() => MenuItem(Form.languageToolStripMenuItem, "en").PerformClick()));
+            Assert.Null(MenuItem(Form.removeLanguageToolStripMenuItem, "en"));
+            Answering<Form>(f => f.DialogResult = DialogResult.Yes,
+                () => MenuItem(Form.removeLanguageToolStripMenuItem, "fy").PerformClick());
+            Assert.DoesNotContain(Frisian, Translator.InstalledLanguages);
+        }
+
+        [Fact]
+        public void ControlTextTranslatedInTranslationModeShowsWhenTheFormIsBuiltAgain()
+        {
+            Translator.AddLanguage(Frisian);
+            Thread.CurrentThread.CurrentUICulture = Frisian;
+            Form.translateMigrationToolToolStripMenuItem.PerformClick();
+            FormMigtool migtool = Application.OpenForms.OfType<FormMigtool>().Single();
+            Translate(Find(migtool, "buttonMigrate"), "Begjinne");
+            migtool.Close();
+
+            Translator translator;
+            using (FormMigtool again = FormMigtool.LocalizableForm(out translator))
+                Assert.Equal("Begjinne", Find(again, "buttonMigrate").Text);
+            Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en");
+            using (FormMigtool english = FormMigtool.LocalizableForm(out translator))
+                Assert.Equal("Start", Find(english, "buttonMigrate").Text);
+        }
+
+        [Fact]
+        public void StringChangedInTranslationModeIsSavedAndShownByTheFormBuiltAgain()
+        {
+            Translator.AddLanguage(Frisian);
+            Thread.CurrentThread.CurrentUICulture = Frisian;
+            Translator translator;
+            FormConfigReadWrite dialog = FormConfigReadWrite.LocalizableForm(out translator);
+            Form.Translate(dialog, translator);
+            translator.SetString("ReadingConfigData", "Konfiguraasje lêze");
+            dialog.Close();
+
+            using (FormConfigReadWrite again = FormConfigReadWrite.CreateConfigReadAll(null))
+                Assert.Equal("Konfiguraasje lêze", again.Text);
+        }
+
+        [Fact]
+        public void MapStringTranslationIsSavedAndShownByTheEditorBuiltAgain()
+        {
+            Translator.AddLanguage(Frisian);
+            Thread.CurrentThread.CurrentUICulture = Frisian;
+            CarePhone nic2 = AppConfig.CarePhones[2];
+            var translator = new Translator("NyflexGUI", nic2.Folder);
+            translator.LoadMapStrings();
+            translator.SetMapString("ConOpt_WiFi", "Triedloos");
+            Assert.True(translator.HasMapChanges());
+            translator.SaveMapStrings();
+
+            using (var editor = new NyflexGUI(null, nic2))
+                Assert.Equal("Triedloos", Find(editor, "checkBoxConOpt_2").Text);
+        }
+
+        void IDisposable.Dispose()
+        {
+            Thread.CurrentThread.CurrentUICulture = oldCulture;
+            if (Translator.InstalledLanguages.Contains(Frisian))
+                Translator.RemoveLanguage(Frisian);
+            AppConfig.LangCode = "en";
+            Dispose();
+        }
+    }
+}
