@@ -90,7 +90,7 @@ namespace Edith.Tests
             Thread.CurrentThread.CurrentUICulture = Frisian;
             Form.translateMigrationToolToolStripMenuItem.PerformClick();
             FormMigtool migtool = Application.OpenForms.OfType<FormMigtool>().Single();
-            Translate(Find(migtool, "buttonMigrate"), "Begjinne");
+            Translate(Find(migtool, "buttonMigrate"), "Begjinne\n"); // ended with Enter, as Mono's text box has it
             migtool.Close();
 
             Translator translator;

@@ -29,11 +29,12 @@ namespace Gui.Helpers
         }
 
         /// <summary>
-        /// How menus and lists show a language: its own name and its culture name.
+        /// How menus and lists show a language: its culture name, then its own name (typing the
+        /// culture name in the list finds it).
         /// </summary>
         public static string LanguageText(CultureInfo language)
         {
-            return language.NativeName + " - " + language.Name;
+            return language.Name + " - " + language.NativeName;
         }
 
         private void comboBoxLanguage_Format(object sender, ListControlConvertEventArgs e)

@@ -13,11 +13,12 @@ namespace Gui.Helpers
         }
 
         /// <summary>
-        /// The editable translation; OK returns it as typed, line breaks included.
+        /// The editable translation; OK returns it as typed, line breaks included, each as "\r\n"
+        /// (Mono's text box gives "\n", Windows' "\r\n", which the translator trims at the end).
         /// </summary>
         public string TranslatedText
         {
-            get { return textBoxTranslated.Text; }
+            get { return textBoxTranslated.Text.Replace("\r\n", "\n").Replace("\n", "\r\n"); }
             set { textBoxTranslated.Text = value; }
         }
 
