@@ -20,6 +20,7 @@ namespace Edith.Tests
     public class TranslationTests : FormTest, IDisposable
     {
         static readonly CultureInfo Frisian = CultureInfo.GetCultureInfo("fy");
+        static readonly string EdithXml = Path.Combine(AssemblyInformation.AppDataPath, "edith.xml");
         readonly CultureInfo oldCulture = Thread.CurrentThread.CurrentUICulture;
 
         static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
@@ -72,7 +73,7 @@ namespace Edith.Tests
             Assert.Contains(Frisian, Translator.InstalledLanguages);
 
             Assert.Equal(1, ClosingDialogs(() => MenuItem(Form.languageToolStripMenuItem, "fy").PerformClick()));
-            Assert.Contains("<Language>fy</Language>", File.ReadAllText(Path.Combine(AssemblyInformation.AppDataPath, "edith.xml")));
+            Assert.Contains("<Language>fy</Language>", File.ReadAllText(EdithXml));
             Assert.True(((ToolStripMenuItem)MenuItem(Form.languageToolStripMenuItem, "fy")).Checked);
             Assert.Null(MenuItem(Form.removeLanguageToolStripMenuItem, "fy"));
 
@@ -137,7 +138,10 @@ namespace Edith.Tests
             Thread.CurrentThread.CurrentUICulture = oldCulture;
             if (Translator.InstalledLanguages.Contains(Frisian))
                 Translator.RemoveLanguage(Frisian);
-            AppConfig.LangCode = "en";
+            // Saving edith.xml only when a test left another language in it, since other tests
+            // may be reading it.
+            if (!File.ReadAllText(EdithXml).Contains("<Language>en</Language>"))
+                AppConfig.LangCode = "en";
             Dispose();
         }
     }
