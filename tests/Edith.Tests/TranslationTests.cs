@@ -118,19 +118,18 @@ namespace Edith.Tests
         }
 
         [Fact]
-        public void MapStringTranslationIsSavedAndShownByTheEditorBuiltAgain()
+        public void MapStringTranslationIsSavedAndShownByTheEditorAtTheNextStart()
         {
             Translator.AddLanguage(Frisian);
             Thread.CurrentThread.CurrentUICulture = Frisian;
-            CarePhone nic2 = AppConfig.CarePhones[2];
-            var translator = new Translator("NyflexGUI", nic2.Folder);
+            var translator = new Translator("NyflexGUI", AppConfig.CarePhones[AppConfig.SelectedCarePhone].Folder);
             translator.LoadMapStrings();
             translator.SetMapString("ConOpt_WiFi", "Triedloos");
             Assert.True(translator.HasMapChanges());
             translator.SaveMapStrings();
 
-            using (var editor = new NyflexGUI(null, nic2))
-                Assert.Equal("Triedloos", Find(editor, "checkBoxConOpt_2").Text);
+            using (FormMain restarted = Open())
+                Assert.Equal("Triedloos", Find(restarted.nyflexGUI, "checkBoxConOpt_2").Text);
         }
 
         void IDisposable.Dispose()
