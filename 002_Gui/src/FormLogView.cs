@@ -14,11 +14,13 @@ namespace Gui
         }
 
         /// <summary>
-        /// Appends text at the end of the log; may be called from any thread.
+        /// Appends text at the end of the log; may be called from any thread. Text that comes
+        /// while the window has no handle (it is closing) is dropped: Mono reports no
+        /// InvokeRequired then, and touching the box from another thread aborts in Xlib.
         /// </summary>
         public void AppendText(string text)
         {
-            if (IsDisposed)
+            if (IsDisposed || !IsHandleCreated)
             {
                 return;
             }

@@ -59,6 +59,7 @@ namespace Gui
         private void AddEditor()
         {
             CarePhone carePhone = AppConfig.CarePhones[AppConfig.SelectedCarePhone];
+            selectedCarePhone = carePhone;
             nyflexGUI = new NyflexGUI(null, carePhone);
             nyflexGUI.Dock = DockStyle.Fill;
             TabPage page = new TabPage(carePhone.ToString());

@@ -19,6 +19,9 @@ namespace Gui
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.carePhoneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.readFromCarePhoneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.writeToCarePhoneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.labelMFSerialNumberCaption = new System.Windows.Forms.Label();
             this.labelMFSerialNumber = new System.Windows.Forms.Label();
             this.labelModelFirmwareTextCaption = new System.Windows.Forms.Label();
@@ -32,6 +35,10 @@ namespace Gui
             this.labelVersionCaption = new System.Windows.Forms.Label();
             this.labelVersion = new System.Windows.Forms.Label();
             this.buttonLogView = new System.Windows.Forms.Button();
+            this.labelPort = new System.Windows.Forms.Label();
+            this.comboBoxPort = new System.Windows.Forms.ComboBox();
+            this.buttonConnect = new System.Windows.Forms.Button();
+            this.buttonDisconnect = new System.Windows.Forms.Button();
             this.textBoxSearchInput = new System.Windows.Forms.TextBox();
             this.buttonSearchEdithForSetting = new System.Windows.Forms.Button();
             this.buttonbBuildSearchIndex = new System.Windows.Forms.Button();
@@ -121,10 +128,31 @@ namespace Gui
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Text = "&File";
             // 
+            // readFromCarePhoneToolStripMenuItem
+            // 
+            this.readFromCarePhoneToolStripMenuItem.Name = "readFromCarePhoneToolStripMenuItem";
+            this.readFromCarePhoneToolStripMenuItem.Text = "&Read from care phone";
+            this.readFromCarePhoneToolStripMenuItem.Click += new System.EventHandler(this.readFromCarePhoneToolStripMenuItem_Click);
+            // 
+            // writeToCarePhoneToolStripMenuItem
+            // 
+            this.writeToCarePhoneToolStripMenuItem.Name = "writeToCarePhoneToolStripMenuItem";
+            this.writeToCarePhoneToolStripMenuItem.Text = "&Write to care phone";
+            this.writeToCarePhoneToolStripMenuItem.Click += new System.EventHandler(this.writeToCarePhoneToolStripMenuItem_Click);
+            // 
+            // carePhoneToolStripMenuItem
+            // 
+            this.carePhoneToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.readFromCarePhoneToolStripMenuItem,
+            this.writeToCarePhoneToolStripMenuItem});
+            this.carePhoneToolStripMenuItem.Name = "carePhoneToolStripMenuItem";
+            this.carePhoneToolStripMenuItem.Text = "&Care phone";
+            // 
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileToolStripMenuItem});
+            this.fileToolStripMenuItem,
+            this.carePhoneToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1280, 24);
@@ -243,6 +271,43 @@ namespace Gui
             this.buttonLogView.UseVisualStyleBackColor = true;
             this.buttonLogView.Click += new System.EventHandler(this.buttonLogView_Click);
             // 
+            // labelPort
+            // 
+            this.labelPort.AutoSize = true;
+            this.labelPort.Location = new System.Drawing.Point(6, 296);
+            this.labelPort.Name = "labelPort";
+            this.labelPort.TabIndex = 14;
+            this.labelPort.Text = "Care phone port:";
+            // 
+            // comboBoxPort
+            // 
+            this.comboBoxPort.Location = new System.Drawing.Point(6, 312);
+            this.comboBoxPort.Name = "comboBoxPort";
+            this.comboBoxPort.Size = new System.Drawing.Size(140, 21);
+            this.comboBoxPort.TabIndex = 15;
+            this.comboBoxPort.DropDown += new System.EventHandler(this.comboBoxPort_DropDown);
+            // 
+            // buttonConnect
+            // 
+            this.buttonConnect.Location = new System.Drawing.Point(6, 340);
+            this.buttonConnect.Name = "buttonConnect";
+            this.buttonConnect.Size = new System.Drawing.Size(140, 26);
+            this.buttonConnect.TabIndex = 16;
+            this.buttonConnect.Text = "Connect";
+            this.buttonConnect.UseVisualStyleBackColor = true;
+            this.buttonConnect.Click += new System.EventHandler(this.buttonConnect_Click);
+            // 
+            // buttonDisconnect
+            // 
+            this.buttonDisconnect.Enabled = false;
+            this.buttonDisconnect.Location = new System.Drawing.Point(6, 370);
+            this.buttonDisconnect.Name = "buttonDisconnect";
+            this.buttonDisconnect.Size = new System.Drawing.Size(140, 26);
+            this.buttonDisconnect.TabIndex = 17;
+            this.buttonDisconnect.Text = "Disconnect";
+            this.buttonDisconnect.UseVisualStyleBackColor = true;
+            this.buttonDisconnect.Click += new System.EventHandler(this.buttonDisconnect_Click);
+            // 
             // textBoxSearchInput
             // 
             this.textBoxSearchInput.Location = new System.Drawing.Point(6, 8);
@@ -359,6 +424,10 @@ namespace Gui
             this.tabPageConfig.Controls.Add(this.labelVersionCaption);
             this.tabPageConfig.Controls.Add(this.labelVersion);
             this.tabPageConfig.Controls.Add(this.buttonLogView);
+            this.tabPageConfig.Controls.Add(this.labelPort);
+            this.tabPageConfig.Controls.Add(this.comboBoxPort);
+            this.tabPageConfig.Controls.Add(this.buttonConnect);
+            this.tabPageConfig.Controls.Add(this.buttonDisconnect);
             // 
             // tabPageSettings
             // 
@@ -873,6 +942,7 @@ namespace Gui
             this.MainMenuStrip = this.menuStrip;
             this.Name = "FormMain";
             this.Text = "Edith";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormMain_FormClosed);
             this.groupBoxDMPDemo.ResumeLayout(false);
             this.groupBoxDMPDemo.PerformLayout();
             this.groupBoxDMPAU.ResumeLayout(false);
@@ -902,6 +972,9 @@ namespace Gui
         internal System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         internal System.Windows.Forms.MenuStrip menuStrip;
+        internal System.Windows.Forms.ToolStripMenuItem carePhoneToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem readFromCarePhoneToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem writeToCarePhoneToolStripMenuItem;
         internal System.Windows.Forms.Label labelMFSerialNumberCaption;
         internal System.Windows.Forms.Label labelMFSerialNumber;
         internal System.Windows.Forms.Label labelModelFirmwareTextCaption;
@@ -915,6 +988,10 @@ namespace Gui
         internal System.Windows.Forms.Label labelVersionCaption;
         internal System.Windows.Forms.Label labelVersion;
         internal System.Windows.Forms.Button buttonLogView;
+        internal System.Windows.Forms.Label labelPort;
+        internal System.Windows.Forms.ComboBox comboBoxPort;
+        internal System.Windows.Forms.Button buttonConnect;
+        internal System.Windows.Forms.Button buttonDisconnect;
         internal System.Windows.Forms.TextBox textBoxSearchInput;
         internal System.Windows.Forms.Button buttonSearchEdithForSetting;
         internal System.Windows.Forms.Button buttonbBuildSearchIndex;

@@ -60,8 +60,9 @@ namespace Edith.Tests
             return dialogs;
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
+            Form.CloseConnection();
             Form.Dispose();
             Environment.CurrentDirectory = oldDir;
             Directory.Delete(Dir, true);

@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Communication.PELLADEX;
+using Gui;
+using Gui.FileHandling;
+using Gui.Helpers;
+using Xunit;
+
+namespace Edith.Tests
+{
+    /// <summary>
+    /// One FormMain connected (port typed in, Connect) to one care phone stand-in that starts from
+    /// the selected model's template with a modem type and firmware version; shared by a class's
+    /// tests, which take the device's EEPROM before and after what they do.
+    /// </summary>
+    public sealed class ConnectedEdith : FormTest
+    {
+        public readonly CarePhoneStandIn Device;
+        public FormMain Main => Form;
+
+        public ConnectedEdith()
+        {
+            CarePhone model = AppConfig.CarePhones[AppConfig.SelectedCarePhone];
+            byte[] image = ConfigFile.CreateFromFile(AssemblyInformation.AppDataPath + "/" + model.Folder + "/ConfigFiles/template.cft").ReadConfig(0, 0x8000);
+            image[379] = 9; // EC21EUX
+            new byte[] { 1, 0, 5, 2, 0, 3, 4, 7, 0, 0, 0, 0, 0, 0 }.CopyTo(image, 476);
+            image[0x200] = 6;
+            Device = new CarePhoneStandIn(image);
+            Form.comboBoxPort.Text = Device.Port;
+            Form.buttonConnect.PerformClick();
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
+            Device.Dispose();
+        }
+    }
+
+    [Collection("FormMain")]
+    public class CarePhoneTests : IClassFixture<ConnectedEdith>
+    {
+        private readonly ConnectedEdith edith;
+        private FormMain Form => edith.Main;
+
+        public CarePhoneTests(ConnectedEdith edith)
+        {
+            this.edith = edith;
+        }
+
+        internal static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        internal static T Setting<T>(FormMain form, string tag) where T : Control => All(form.nyflexGUI).OfType<T>().First(c => c.Tag as string == tag);
+
+        internal static T Named<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true)[0];
+
+        /// <summary>
+        /// Indices where the two images differ.
+        /// </summary>
+        static int[] Changed(byte[] before, byte[] after) => Enumerable.Range(0, before.Length).Where(i => before[i] != after[i]).ToArray();
+
+        /// <summary>
+        /// Opens the setting's context menu on it and clicks the item with this tag.
+        /// </summary>
+        static void ContextMenu(Control setting, string tag)
+        {
+            ContextMenuStrip menu = setting.ContextMenuStrip;
+            // A right click: WM_CONTEXTMENU at the setting's top left corner (screen coordinates).
+            System.Drawing.Point at = setting.PointToScreen(System.Drawing.Point.Empty);
+            var message = Message.Create(setting.Handle, 0x7B, setting.Handle, (IntPtr)((at.Y << 16) | at.X));
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(setting, new object[] { message });
+            ToolStripItem item = menu.Items.Cast<ToolStripItem>().First(i => (string)i.Tag == tag);
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(item) });
+            menu.Close();
+        }
+
+        /// <summary>
+        /// Clicks a button of the editor's locked Advanced page.
+        /// </summary>
+        internal static void Press(FormMain form, string button) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Named<Button>(form.nyflexGUI, button), new object[] { EventArgs.Empty });
+
+        /// <summary>
+        /// The editor's configuration bytes from address on.
+        /// </summary>
+        static byte[] Editor(FormMain form, uint address, int length) => form.nyflexGUI.GetCurrentConfig(false).ReadConfig(address, length);
+
+        [Fact]
+        public void ReadAllFillsTheEditorAndTheInfoLabelsFromTheDevice()
+        {
+            byte[] eeprom = edith.Device.Eeprom();
+            Form.readFromCarePhoneToolStripMenuItem.PerformClick();
+            Assert.Equal(eeprom[0x200] + 1, (int)Setting<NumericUpDown>(Form, "SpeakerVolume").Value);
+            Assert.Equal(eeprom, Editor(Form, 0, 0x8000));
+            Assert.Equal("EC21EUX", Form.labelModelTypeText.Text);
+            Assert.Equal("1.5-2.3-4.7", Form.labelModelFirmwareText.Text);
+            Assert.Equal(typeof(FormMain).Assembly.GetName().Version.ToString(), Form.labelVersion.Text);
+        }
+
+        [Fact]
+        public void ContextMenuReadAndWriteMoveOnlyTheSettingsBytes()
+        {
+            var volume = Setting<NumericUpDown>(Form, "SpeakerVolume");
+            byte[] before = edith.Device.Eeprom();
+            volume.Value = before[0x200] == 0 ? 2 : 1;
+            ContextMenu(volume, "ReadFromCarePhone");
+            Assert.Equal(before[0x200], Editor(Form, 0x200, 1)[0]);
+
+            volume.Value = before[0x200] == 3 ? 5 : 4;
+            ContextMenu(volume, "WriteToCarePhone");
+            byte[] after = edith.Device.Eeprom();
+            Assert.Equal(new[] { 0x200 }, Changed(before, after));
+            Assert.Equal(Editor(Form, 0x200, 1)[0], after[0x200]);
+        }
+
+        [Fact]
+        public void WriteAllThenReadAllGivesTheSameBytes()
+        {
+            Form.readFromCarePhoneToolStripMenuItem.PerformClick();
+            var volume = Setting<NumericUpDown>(Form, "SpeakerVolume");
+            volume.Value = volume.Value == 3 ? 2 : 3;
+            byte[] written = Editor(Form, 0, 0x8000);
+            Form.writeToCarePhoneToolStripMenuItem.PerformClick();
+            Assert.Equal(written, edith.Device.Eeprom());
+
+            volume.Value = 8;
+            Form.readFromCarePhoneToolStripMenuItem.PerformClick();
+            Assert.Equal(written, Editor(Form, 0, 0x8000));
+        }
+
+        [Fact]
+        public void DirectWriteAndReadOfOneByte()
+        {
+            var address = Named<TextBox>(Form.nyflexGUI, "textBoxDirectAddress");
+            var value = Named<TextBox>(Form.nyflexGUI, "textBoxDirectValue");
+            byte[] before = edith.Device.Eeprom();
+            byte next = (byte)(before[0x100] + 1);
+            address.Text = "256"; // 0x100, unmapped
+            value.Text = next.ToString();
+            Press(Form, "buttonDirectWrite");
+            Assert.Equal(new[] { 0x100 }, Changed(before, edith.Device.Eeprom()));
+            Assert.Equal(next, edith.Device.Eeprom()[0x100]);
+
+            value.Text = "";
+            Press(Form, "buttonDirectRead");
+            Assert.Equal(next.ToString(), value.Text);
+        }
+
+        [Fact]
+        public void LogViewShowsTheFramesSentAndReceived()
+        {
+            Form.buttonLogView.PerformClick();
+            Form logView = Application.OpenForms.OfType<FormLogView>().Single();
+            try
+            {
+                var log = Named<TextBox>(logView, "textBoxLog");
+                var until = DateTime.Now.AddSeconds(10);
+                do
+                {
+                    Named<TextBox>(Form.nyflexGUI, "textBoxDirectAddress").Text = "0";
+                    Press(Form, "buttonDirectRead");
+                    Application.DoEvents();
+                }
+                while (!log.Text.Contains("Received") && DateTime.Now < until);
+                Assert.Contains($"Sent\r\nCommand: {(int)Cmd.ConfigRead} ", log.Text);
+                Assert.Contains($"Received\r\nCommand: {(int)Cmd.GenData} ", log.Text);
+            }
+            finally
+            {
+                logView.Close();
+            }
+        }
+    }
+
+    public class SilentCarePhoneTests : FormTest
+    {
+        private readonly CarePhoneStandIn line = new CarePhoneStandIn(answer: false);
+
+        [Fact]
+        public void ADeviceThatDoesNotAnswerLeavesTheDialogWithCommunicationErrorAndNoData()
+        {
+            Form.comboBoxPort.Text = line.Port;
+            Form.buttonConnect.PerformClick();
+            var value = CarePhoneTests.Named<TextBox>(Form.nyflexGUI, "textBoxDirectValue");
+            value.Text = "unchanged";
+            string status = null;
+            DateTime giveUp = DateTime.Now.AddSeconds(15);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                FormConfigReadWrite dialog = Application.OpenForms.OfType<FormConfigReadWrite>().FirstOrDefault();
+                if (dialog == null) return;
+                status = CarePhoneTests.Named<Label>(dialog, "labelStatus").Text;
+                if (status == "Communication error" || DateTime.Now > giveUp) dialog.Close();
+            };
+            timer.Start();
+            CarePhoneTests.Press(Form, "buttonDirectRead");
+            timer.Dispose();
+            Assert.Equal("Communication error", status);
+            Assert.Equal("unchanged", value.Text);
+        }
+
+        /// <summary>
+        /// The link is closed (by the base) before the serial line goes away.
+        /// </summary>
+        public override void Dispose()
+        {
+            base.Dispose();
+            line.Dispose();
+        }
+    }
+}
