@@ -45,6 +45,7 @@ namespace Gui
             dataGridViewDMPservers.AutoGenerateColumns = false;
             DMPinit();
             AddEditor();
+            AddModelMenu();
             // The editor brings thousands of settings; without BeginUpdate the list redraws on
             // every item added.
             lvControls.BeginUpdate();

@@ -85,10 +85,18 @@ namespace Gui
             nyflexGUI.Dispose();
             nyflexGUI = new NyflexGUI(pelladex, carePhone);
             nyflexGUI.Dock = DockStyle.Fill;
+            nyflexGUI.ConfigChanged += new NyflexGUI.ConfigChangedEventHandler(nyflexGUI_ConfigChanged);
             if (config != null)
             {
-                // The editor loads its template when it is first shown; config goes in after that.
-                nyflexGUI.Load += (s, e) => ((NyflexGUI)s).LoadConfig(config);
+                // The editor loads its template when it is first shown; config, still unsaved if
+                // it was, goes in after that.
+                bool changed = configChanged;
+                nyflexGUI.Load += (s, e) =>
+                {
+                    ((NyflexGUI)s).LoadConfig(config);
+                    configChanged = changed;
+                    UpdateTitle();
+                };
             }
             page.Text = carePhone.ToString();
             page.Controls.Add(nyflexGUI);
@@ -125,12 +133,18 @@ namespace Gui
                 MessageBox.Show("You must be connected to a carephone to use this function.");
                 return;
             }
+            if (!ConfirmLeave())
+            {
+                return;
+            }
             FormConfigReadWrite read = FormConfigReadWrite.CreateConfigReadAll(pelladex);
             if (read.ShowDialog() == DialogResult.OK)
             {
                 // The whole EEPROM image, as one block at address 0.
                 ConfigFile config = ConfigFile.CreateEmpty();
                 config.Insert(0, read.Data);
+                // The editor now holds the care phone's configuration, not a file's.
+                currentFile = null;
                 ShowEditor();
                 nyflexGUI.LoadConfig(config);
                 labelModelTypeText.Text = ModemInfoDecoder.GetModemType(read.Data);

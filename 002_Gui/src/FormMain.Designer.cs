@@ -19,6 +19,13 @@ namespace Gui
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileToolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.modelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.migrationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.carePhoneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.readFromCarePhoneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.writeToCarePhoneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -121,9 +128,37 @@ namespace Gui
             this.exitToolStripMenuItem.Text = "E&xit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
+            // openToolStripMenuItem
+            // 
+            this.openToolStripMenuItem.Name = "openToolStripMenuItem";
+            this.openToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O)));
+            this.openToolStripMenuItem.Text = "&Open...";
+            this.openToolStripMenuItem.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
+            // 
+            // saveToolStripMenuItem
+            // 
+            this.saveToolStripMenuItem.Name = "saveToolStripMenuItem";
+            this.saveToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
+            this.saveToolStripMenuItem.Text = "&Save";
+            this.saveToolStripMenuItem.Click += new System.EventHandler(this.saveToolStripMenuItem_Click);
+            // 
+            // saveAsToolStripMenuItem
+            // 
+            this.saveAsToolStripMenuItem.Name = "saveAsToolStripMenuItem";
+            this.saveAsToolStripMenuItem.Text = "Save &as...";
+            this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.saveAsToolStripMenuItem_Click);
+            // 
+            // fileToolStripSeparator
+            // 
+            this.fileToolStripSeparator.Name = "fileToolStripSeparator";
+            // 
             // fileToolStripMenuItem
             // 
             this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.openToolStripMenuItem,
+            this.saveToolStripMenuItem,
+            this.saveAsToolStripMenuItem,
+            this.fileToolStripSeparator,
             this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Text = "&File";
@@ -148,11 +183,31 @@ namespace Gui
             this.carePhoneToolStripMenuItem.Name = "carePhoneToolStripMenuItem";
             this.carePhoneToolStripMenuItem.Text = "&Care phone";
             // 
+            // modelToolStripMenuItem
+            // 
+            this.modelToolStripMenuItem.Name = "modelToolStripMenuItem";
+            this.modelToolStripMenuItem.Text = "&Model";
+            // 
+            // migrationToolStripMenuItem
+            // 
+            this.migrationToolStripMenuItem.Name = "migrationToolStripMenuItem";
+            this.migrationToolStripMenuItem.Text = "&Migration...";
+            this.migrationToolStripMenuItem.Click += new System.EventHandler(this.migrationToolStripMenuItem_Click);
+            // 
+            // toolsToolStripMenuItem
+            // 
+            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.migrationToolStripMenuItem});
+            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
+            this.toolsToolStripMenuItem.Text = "&Tools";
+            // 
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
-            this.carePhoneToolStripMenuItem});
+            this.modelToolStripMenuItem,
+            this.carePhoneToolStripMenuItem,
+            this.toolsToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1280, 24);
@@ -942,6 +997,7 @@ namespace Gui
             this.MainMenuStrip = this.menuStrip;
             this.Name = "FormMain";
             this.Text = "Edith";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMain_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormMain_FormClosed);
             this.groupBoxDMPDemo.ResumeLayout(false);
             this.groupBoxDMPDemo.PerformLayout();
@@ -972,6 +1028,13 @@ namespace Gui
         internal System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         internal System.Windows.Forms.MenuStrip menuStrip;
+        internal System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem saveAsToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripSeparator fileToolStripSeparator;
+        internal System.Windows.Forms.ToolStripMenuItem modelToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem migrationToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem carePhoneToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem readFromCarePhoneToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem writeToCarePhoneToolStripMenuItem;

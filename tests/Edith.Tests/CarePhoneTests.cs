@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -20,6 +21,7 @@ namespace Edith.Tests
     {
         public readonly CarePhoneStandIn Device;
         public FormMain Main => Form;
+        public new string Dir => base.Dir;
 
         public ConnectedEdith()
         {
@@ -65,6 +67,16 @@ namespace Edith.Tests
         /// <summary>
         /// Opens the setting's context menu on it and clicks the item with this tag.
         /// </summary>
+        /// <summary>
+        /// Care phone > Read from care phone. The tests share one window: edits an earlier test
+        /// left are dropped first, so no save question comes.
+        /// </summary>
+        void ReadAll()
+        {
+            Form.nyflexGUI.ClearChanges();
+            Form.readFromCarePhoneToolStripMenuItem.PerformClick();
+        }
+
         static void ContextMenu(Control setting, string tag)
         {
             ContextMenuStrip menu = setting.ContextMenuStrip;
@@ -92,7 +104,7 @@ namespace Edith.Tests
         public void ReadAllFillsTheEditorAndTheInfoLabelsFromTheDevice()
         {
             byte[] eeprom = edith.Device.Eeprom();
-            Form.readFromCarePhoneToolStripMenuItem.PerformClick();
+            ReadAll();
             Assert.Equal(eeprom[0x200] + 1, (int)Setting<NumericUpDown>(Form, "SpeakerVolume").Value);
             Assert.Equal(eeprom, Editor(Form, 0, 0x8000));
             Assert.Equal("EC21EUX", Form.labelModelTypeText.Text);
@@ -119,7 +131,7 @@ namespace Edith.Tests
         [Fact]
         public void WriteAllThenReadAllGivesTheSameBytes()
         {
-            Form.readFromCarePhoneToolStripMenuItem.PerformClick();
+            ReadAll();
             var volume = Setting<NumericUpDown>(Form, "SpeakerVolume");
             volume.Value = volume.Value == 3 ? 2 : 3;
             byte[] written = Editor(Form, 0, 0x8000);
@@ -127,7 +139,7 @@ namespace Edith.Tests
             Assert.Equal(written, edith.Device.Eeprom());
 
             volume.Value = 8;
-            Form.readFromCarePhoneToolStripMenuItem.PerformClick();
+            ReadAll();
             Assert.Equal(written, Editor(Form, 0, 0x8000));
         }
 
@@ -172,6 +184,25 @@ namespace Edith.Tests
             {
                 logView.Close();
             }
+        }
+
+        [Fact]
+        public void MigrationToTheConnectedCarePhoneWritesTheOutput()
+        {
+            string dir = Path.Combine(edith.Dir, "migration");
+            Directory.CreateDirectory(dir);
+            ConfigFile input = ConfigFile.CreateEmpty();
+            input.Metadata = new CarePhoneMetadata(AppConfig.CarePhones[1]);
+            input.Insert(0x200, new byte[] { 1 });
+            input.SaveToFile(Path.Combine(dir, "model1.cfw"));
+            FormMigtool migtool = FilesTests.Migration(Path.Combine(dir, "model1.cfw"), Form.pelladex, null);
+            ConfigFile expected = ConfigFile.CreateEmpty();
+            expected.Insert(0, edith.Device.Eeprom());
+
+            Form.Migrate(migtool);
+            expected.MergeWith(migtool.configOutput);
+            Assert.Equal(1, migtool.configOutput.ReadConfig(0x200, 1)[0]);
+            Assert.Equal(expected.ReadConfig(0, 0x8000), edith.Device.Eeprom());
         }
     }
 

@@ -1,0 +1,156 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Gui;
+using Gui.FileHandling;
+using Gui.Helpers;
+using Xunit;
+
+namespace Edith.Tests
+{
+    /// <summary>
+    /// Config files, the model menu and the migration tool as FormMain joins them. The choices
+    /// stored in edith.xml are put back afterwards.
+    /// </summary>
+    public class FilesTests : FormTest
+    {
+        private readonly int model = AppConfig.SelectedCarePhone;
+        private readonly string savedDirectory = AppConfig.SavedDirectory;
+
+        public FilesTests()
+        {
+            Form.tabControl.SelectedTab = (TabPage)Form.nyflexGUI.Parent;
+        }
+
+        NumericUpDown Volume => CarePhoneTests.Setting<NumericUpDown>(Form, "SpeakerVolume");
+
+        byte[] Editor() => Form.nyflexGUI.GetCurrentConfig(false).ReadConfig(0, 0x8000);
+
+        string In(string name) => Path.Combine(Dir, name);
+
+        /// <summary>Another model than the selected one.</summary>
+        int Other => model == 2 ? 1 : 2;
+
+        static ConfigFile Template(int model) =>
+            ConfigFile.CreateFromFile(Path.Combine(AssemblyInformation.AppDataPath, AppConfig.CarePhones[model].Folder, "ConfigFiles", "template.cft"));
+
+        /// <summary>
+        /// Runs action and gives answer to the modal dialog it opens; returns the dialog's title.
+        /// </summary>
+        internal static string Answering(DialogResult answer, Action action)
+        {
+            string title = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (dialog == null) return;
+                title = dialog.Text;
+                dialog.DialogResult = answer;
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+            return title;
+        }
+
+        [Fact]
+        public void SaveThenOpenGivesTheSameSettings()
+        {
+            Volume.Value = 2;
+            Assert.EndsWith(" *", Form.Text);
+            byte[] saved = Editor();
+            Form.SaveFile(In("a.cfw"));
+            Assert.Equal("Edith - a.cfw", Form.Text);
+            Assert.Equal(Dir, AppConfig.SavedDirectory);
+            Assert.True(ConfigFile.CreateFromFile(In("a.cfw")).Metadata.Matches(AppConfig.CarePhones[model]));
+
+            Volume.Value = 7;
+            Form.OpenFile(In("a.cfw"));
+            Assert.Equal(2, Volume.Value);
+            Assert.Equal(saved, Editor());
+            Assert.Equal("Edith - a.cfw", Form.Text);
+        }
+
+        [Fact]
+        public void AFileOfAnotherModelIsRefusedWithItsMessage()
+        {
+            Template(Other).SaveToFile(In("other.cfw"));
+            Volume.Value = 2;
+            Assert.Equal("Wrong care phone", Answering(DialogResult.OK, () => Form.OpenFile(In("other.cfw"))));
+            Assert.Equal(2, Volume.Value);
+            Assert.Null(Form.currentFile);
+        }
+
+        [Fact]
+        public void ChoosingAModelRebuildsTheEditorForItAndStoresTheChoice()
+        {
+            NyflexGUI before = Form.nyflexGUI;
+            var item = (ToolStripMenuItem)Form.modelToolStripMenuItem.DropDownItems[Other];
+            item.PerformClick();
+            Assert.True(before.IsDisposed);
+            Assert.Equal(AppConfig.CarePhones[Other].ToString(), Form.nyflexGUI.Parent.Text);
+            Assert.Equal(Template(Other).ReadConfig(0, 0x8000), Editor());
+            Assert.True(item.Checked);
+            Assert.Contains($"selected=\"{Other}\"", File.ReadAllText(Path.Combine(AssemblyInformation.AppDataPath, "edith.xml")));
+        }
+
+        [Fact]
+        public void UnsavedChangesAreAskedForBeforeLeavingWhenConfirmSaveIsOn()
+        {
+            Assert.NotEqual(0, AppConfig.ConfirmSave);
+            Form.SaveFile(In("b.cfw"));
+            Volume.Value = 2;
+            NyflexGUI editor = Form.nyflexGUI;
+            var item = Form.modelToolStripMenuItem.DropDownItems[Other];
+            Assert.Equal("Unsaved changes", Answering(DialogResult.Cancel, () => item.PerformClick()));
+            Assert.Same(editor, Form.nyflexGUI);
+
+            Assert.Equal("Unsaved changes", Answering(DialogResult.Yes, () => item.PerformClick()));
+            Assert.NotSame(editor, Form.nyflexGUI);
+            Assert.Equal(1, ConfigFile.CreateFromFile(In("b.cfw")).ReadConfig(0x200, 1)[0]);
+        }
+
+        /// <summary>
+        /// A migration as the tool gathers it: an input file of model 1 (chosen with its Open
+        /// file), output to a file; the target is model 2.
+        /// </summary>
+        internal static FormMigtool Migration(string input, Communication.PELLADEX.PELLADEX pelladex, string output)
+        {
+            var migtool = new FormMigtool(pelladex);
+            migtool.configInput = ConfigFile.CreateFromFile(input);
+            migtool.isInputFile = true;
+            migtool.isOutputFile = output != null;
+            migtool.filename = output ?? "";
+            migtool.LoadConfigFromTarget();
+            migtool.isValidated = true;
+            return migtool;
+        }
+
+        [Fact]
+        public void MigrationOfAModel1FileGivesAModel2FileWithTheInputOverTheTemplate()
+        {
+            ConfigFile input = ConfigFile.CreateEmpty();
+            input.Metadata = new CarePhoneMetadata(AppConfig.CarePhones[1]);
+            input.Insert(0x100, new byte[] { 0xAB });
+            input.Insert(0x200, new byte[] { 1 });
+            input.SaveToFile(In("model1.cfw"));
+
+            Form.Migrate(Migration(In("model1.cfw"), null, In("model2.cfw")));
+            ConfigFile output = ConfigFile.CreateFromFile(In("model2.cfw"));
+            Assert.True(output.Metadata.Matches(AppConfig.CarePhones[2]));
+            byte[] expected = Template(2).ReadConfig(0, 0x8000);
+            expected[0x100] = 0xAB;
+            expected[0x200] = 1;
+            Assert.Equal(expected, output.ReadConfig(0, 0x8000));
+        }
+
+        public override void Dispose()
+        {
+            AppConfig.SelectedCarePhone = model;
+            AppConfig.SavedDirectory = savedDirectory;
+            base.Dispose();
+        }
+    }
+}
