@@ -401,6 +401,7 @@ namespace Gui
         {
             int nTotal = 0;
             int nMatches = 0;
+            lvControls.BeginUpdate(); // Mono redraws the list on every item added otherwise
             lvControls.Items.Clear(); // Clear existing entries
             string strToFind = textBoxSearchInput.Text.ToLower();
             foreach (var controlInfo in guiControls.getallControls())
@@ -416,6 +417,7 @@ namespace Gui
                     nMatches++;
                 }
             }
+            lvControls.EndUpdate();
             labelSearchStatus.Text = "Matching " + nMatches.ToString() + " of " + nTotal.ToString();
             UpdateButtonState();
         }
