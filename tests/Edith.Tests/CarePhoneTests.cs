@@ -31,8 +31,11 @@ namespace Edith.Tests
             new byte[] { 1, 0, 5, 2, 0, 3, 4, 7, 0, 0, 0, 0, 0, 0 }.CopyTo(image, 476);
             image[0x200] = 6;
             Device = new CarePhoneStandIn(image);
-            Form.comboBoxPort.Text = Device.Port;
-            Form.buttonConnect.PerformClick();
+            UiThread.Invoke(() =>
+            {
+                Form.comboBoxPort.Text = Device.Port;
+                Form.buttonConnect.PerformClick();
+            });
         }
 
         public override void Dispose()
@@ -100,7 +103,7 @@ namespace Edith.Tests
         /// </summary>
         static byte[] Editor(FormMain form, uint address, int length) => form.nyflexGUI.GetCurrentConfig(false).ReadConfig(address, length);
 
-        [Fact]
+        [UiFact]
         public void ReadAllFillsTheEditorAndTheInfoLabelsFromTheDevice()
         {
             byte[] eeprom = edith.Device.Eeprom();
@@ -112,7 +115,7 @@ namespace Edith.Tests
             Assert.Equal(typeof(FormMain).Assembly.GetName().Version.ToString(), Form.labelVersion.Text);
         }
 
-        [Fact]
+        [UiFact]
         public void ContextMenuReadAndWriteMoveOnlyTheSettingsBytes()
         {
             var volume = Setting<NumericUpDown>(Form, "SpeakerVolume");
@@ -128,7 +131,7 @@ namespace Edith.Tests
             Assert.Equal(Editor(Form, 0x200, 1)[0], after[0x200]);
         }
 
-        [Fact]
+        [UiFact]
         public void WriteAllThenReadAllGivesTheSameBytes()
         {
             ReadAll();
@@ -143,7 +146,7 @@ namespace Edith.Tests
             Assert.Equal(written, Editor(Form, 0, 0x8000));
         }
 
-        [Fact]
+        [UiFact]
         public void DirectWriteAndReadOfOneByte()
         {
             var address = Named<TextBox>(Form.nyflexGUI, "textBoxDirectAddress");
@@ -161,7 +164,7 @@ namespace Edith.Tests
             Assert.Equal(next.ToString(), value.Text);
         }
 
-        [Fact]
+        [UiFact]
         public void LogViewShowsTheFramesSentAndReceived()
         {
             Form.buttonLogView.PerformClick();
@@ -186,7 +189,7 @@ namespace Edith.Tests
             }
         }
 
-        [Fact]
+        [UiFact]
         public void MigrationToTheConnectedCarePhoneWritesTheOutput()
         {
             string dir = Path.Combine(edith.Dir, "migration");
@@ -210,7 +213,7 @@ namespace Edith.Tests
     {
         private readonly CarePhoneStandIn line = new CarePhoneStandIn(answer: false);
 
-        [Fact]
+        [UiFact]
         public void ADeviceThatDoesNotAnswerLeavesTheDialogWithCommunicationErrorAndNoData()
         {
             Form.comboBoxPort.Text = line.Port;

@@ -17,7 +17,7 @@ namespace Edith.Tests
     {
         static string Template(string folder) => Path.Combine(AssemblyInformation.AppDataPath, folder, "ConfigFiles", "template.cft");
 
-        [Fact]
+        [UiFact]
         public void AppConfigReadsShippedModelsAndSettersWriteBack()
         {
             CarePhone[] phones = AppConfig.CarePhones;
@@ -49,7 +49,7 @@ namespace Edith.Tests
             }
         }
 
-        [Fact]
+        [UiFact]
         public void InsertOverwritesAndJoinsBlocksAndCloneIsDeep()
         {
             ConfigFile config = ConfigFile.CreateEmpty();
@@ -66,7 +66,7 @@ namespace Edith.Tests
             Assert.Equal(1, config.ReadConfig(10, 1)[0]);
         }
 
-        [Fact]
+        [UiFact]
         public void ConfigSavedAndReadAgainGivesSameBytesAndMetadata()
         {
             CarePhone nic2 = AppConfig.CarePhones[2];
@@ -91,7 +91,7 @@ namespace Edith.Tests
             }
         }
 
-        [Fact]
+        [UiFact]
         public void ShippedMapsGiveWhatTheEditorAsksForAndBrokenMapGivesNull()
         {
             string[] sets = { "EGDPBaseAddress", "sequencePointersAdv", "EventGroupRemappingBaseAddress", "eventGroups", "ISIDEGR", "TSCNames", "TMCNames", "EventRemappingBaseAddress", "events", "TMCBaseAddress", "TMCCapabilities", "IEVENT", "ISID", "txAlarmTypes", "pushbuttons", "TempLocations", "triggerTypesIS", "weekdays", "TSCBaseAddress", "TCCBaseAddress", "RSBaseAddress", "SSMBaseAddress" };
@@ -124,7 +124,7 @@ namespace Edith.Tests
             }
         }
 
-        [Fact]
+        [UiFact]
         public void TextEncodingsRoundTrip()
         {
             Assert.Equal(new byte[] { 0x01, 0x23, 0x4F, 0xFF }, Parsing.StringToNibbles("01234", 8));
@@ -185,7 +185,7 @@ namespace Edith.Tests
             return form.DialogResult;
         }
 
-        [Fact]
+        [UiFact]
         public void WholeImageMovesThroughPelladexBothWays()
         {
             byte[] source = ConfigFile.CreateFromFile(Template("NIC2")).ReadConfig(0, 0x8000);

@@ -33,7 +33,7 @@ namespace Edith.Tests
             return text.Substring(start, text.IndexOf("Time waiting", start) - start);
         }
 
-        [Fact]
+        [UiFact]
         public void UnitSearchListsTheUnitsOfASerialWithCustomerAndDistrict()
         {
             Form.textBoxSerialnumber.Text = "S0001005";
@@ -46,7 +46,7 @@ namespace Edith.Tests
             Assert.Contains("Customer and district: 5,Alder Care,District 1" + nl + "99,Cedar Council,District 3" + nl, Section("AU"));
         }
 
-        [Fact]
+        [UiFact]
         public void DuplicatesTopCustomersAndProductSpreadShowTheDatabaseAnswer()
         {
             string nl = Environment.NewLine;
@@ -62,7 +62,7 @@ namespace Edith.Tests
             Assert.Contains("lifeline digital,60" + nl + "pendant,20" + nl + "lifeline analog,19" + nl, Section("Demo"));
         }
 
-        [Fact]
+        [UiFact]
         public void BypassedDmpIsNotQueriedAndAWrongPasswordFailsOnlyItsDmp()
         {
             Form.textBoxDMPpassNordic.Text = "wrong";

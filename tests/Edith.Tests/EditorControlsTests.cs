@@ -32,7 +32,7 @@ namespace Edith.Tests
             return config;
         }
 
-        [Fact]
+        [UiFact]
         public void TscEditLandsInTheSelectedRecord()
         {
             var tsc = new TSCControl();
@@ -46,7 +46,7 @@ namespace Edith.Tests
             Assert.Equal(Enumerable.Repeat((byte)0xFF, 6), tsc.GetTscConfig(0x1000));
         }
 
-        [Fact]
+        [UiFact]
         public void TccEditLandsInTheSelectedRecord()
         {
             var tcc = new TasspTccControl();
@@ -59,7 +59,7 @@ namespace Edith.Tests
             Assert.Equal(new byte[] { 0x80, 0, 0, 0, 0, 0 }, tcc.GetTccConfig(0x1106));
         }
 
-        [Fact]
+        [UiFact]
         public void TmcCapabilityPanelAndLogOptionsWriteTheirBytes()
         {
             var tmc = new TasspTmcControl();
@@ -90,7 +90,7 @@ namespace Edith.Tests
             return Find<ListBox>(control, "listBoxInfo").SelectedIndex;
         }
 
-        [Fact]
+        [UiFact]
         public void RadioSensorRawEditStoresOnlyWholeRecords()
         {
             var rs = new RadioSensorControl();
@@ -106,7 +106,7 @@ namespace Edith.Tests
             Assert.Equal(bytes, rs.GetRadioSensorConfig(0x3030));
         }
 
-        [Fact]
+        [UiFact]
         public void SsmRawEditLandsInTheSelectedRecord()
         {
             var ssm = new SSMControl();
@@ -118,7 +118,7 @@ namespace Edith.Tests
             Assert.Equal(Enumerable.Repeat((byte)0xA5, 60), ssm.GetSSMConfig(0x403C));
         }
 
-        [Fact]
+        [UiFact]
         public void PasswordDialogAcceptsOnlyTheGivenPassword()
         {
             using (var form = new FormPassword("1812"))

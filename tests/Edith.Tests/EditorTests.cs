@@ -41,7 +41,7 @@ namespace Edith.Tests
 
         static byte[] Text(string text) => Encoding.ASCII.GetBytes(text + "\0");
 
-        [Fact]
+        [UiFact]
         public void TemplateValuesShowInTheControls()
         {
             Assert.Equal(4, Get<NumericUpDown>("numericUpDownSpeakerVolume").Value);
@@ -58,7 +58,7 @@ namespace Edith.Tests
             Assert.False(Get<TextBox>("textBoxGSM_APN").Enabled);
         }
 
-        [Fact]
+        [UiFact]
         public void EditsOfEveryKindComeBackAtTheirMappedAddressAndOnlyThoseAreChanges()
         {
             editor.SetDevMode(true);
@@ -116,7 +116,7 @@ namespace Edith.Tests
             Assert.Equal(new byte[] { 0xFF }, changes.ReadConfig(At("numericUpDownSIP_Dialout_ConnectionAttempts_1"), 1));
         }
 
-        [Fact]
+        [UiFact]
         public void ConfigChangedTellsOfEditsAndClearChangesEmptiesThem()
         {
             var raised = new List<bool>();
@@ -153,7 +153,7 @@ namespace Edith.Tests
             return dialogs;
         }
 
-        [Fact]
+        [UiFact]
         public void PasswordTabsStayShutForAWrongPasswordAndOpenForTheCodedOne()
         {
             var root = Get<TabControl>("tabControlRoot");
@@ -176,7 +176,7 @@ namespace Edith.Tests
             Assert.Same(expert, advancedTabs.SelectedTab);
         }
 
-        [Fact]
+        [UiFact]
         public void MainAlarmCodeCopiesToEveryCodeBox()
         {
             Get<TextBox>("textBoxMainAlarmCode").Text = "4711";
@@ -190,7 +190,7 @@ namespace Edith.Tests
             Assert.Equal(new byte[] { 0x47, 0x11, 0xFF }, editor.GetCurrentConfig(true).ReadConfig(At("textBoxCode_A"), 3));
         }
 
-        [Fact]
+        [UiFact]
         public void RadioCodeFormatRerendersTheCodesWithoutChangingThem()
         {
             Get<TextBox>("textBoxRadioCode_Transmitter_1").Text = "2101";

@@ -55,7 +55,7 @@ namespace Edith.Tests
             return title;
         }
 
-        [Fact]
+        [UiFact]
         public void SaveThenOpenGivesTheSameSettings()
         {
             Volume.Value = 2;
@@ -73,7 +73,7 @@ namespace Edith.Tests
             Assert.Equal("Edith - a.cfw", Form.Text);
         }
 
-        [Fact]
+        [UiFact]
         public void AFileOfAnotherModelIsRefusedWithItsMessage()
         {
             Template(Other).SaveToFile(In("other.cfw"));
@@ -83,7 +83,7 @@ namespace Edith.Tests
             Assert.Null(Form.currentFile);
         }
 
-        [Fact]
+        [UiFact]
         public void ChoosingAModelRebuildsTheEditorForItAndStoresTheChoice()
         {
             NyflexGUI before = Form.nyflexGUI;
@@ -96,7 +96,7 @@ namespace Edith.Tests
             Assert.Contains($"selected=\"{Other}\"", File.ReadAllText(Path.Combine(AssemblyInformation.AppDataPath, "edith.xml")));
         }
 
-        [Fact]
+        [UiFact]
         public void UnsavedChangesAreAskedForBeforeLeavingWhenConfirmSaveIsOn()
         {
             Assert.NotEqual(0, AppConfig.ConfirmSave);
@@ -128,7 +128,7 @@ namespace Edith.Tests
             return migtool;
         }
 
-        [Fact]
+        [UiFact]
         public void MigrationOfAModel1FileGivesAModel2FileWithTheInputOverTheTemplate()
         {
             ConfigFile input = ConfigFile.CreateEmpty();

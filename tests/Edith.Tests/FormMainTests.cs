@@ -24,7 +24,7 @@ namespace Edith.Tests
         {
             Directory.CreateDirectory(Path.Combine(Dir, "Files"));
             Environment.CurrentDirectory = Dir;
-            Form = Open();
+            UiThread.Invoke(() => Form = Open());
         }
 
         protected FormMain Open()
@@ -62,8 +62,7 @@ namespace Edith.Tests
 
         public virtual void Dispose()
         {
-            Form.CloseConnection();
-            Form.Dispose();
+            UiThread.Invoke(() => { Form.CloseConnection(); Form.Dispose(); });
             Environment.CurrentDirectory = oldDir;
             Directory.Delete(Dir, true);
         }
@@ -71,7 +70,7 @@ namespace Edith.Tests
 
     public class FormMainTests : FormTest
     {
-        [Fact]
+        [UiFact]
         public void SerialNextAndPrevStepTheNumberAndSearchEveryDmp()
         {
             foreach (var box in new[] { Form.checkBoxDMPNordicBypass, Form.checkBoxDMPEUBypass, Form.checkBoxDMPAUBypass, Form.checkBoxDMPDemoBypass })
@@ -87,7 +86,7 @@ namespace Edith.Tests
             Assert.StartsWith("Looking for units with serialnumber: S00098", Form.textBoxDMPstatResult.Text);
         }
 
-        [Fact]
+        [UiFact]
         public void MalformedOrZeroSerialIsRejectedWithoutSearching()
         {
             Form.textBoxSerialnumber.Text = "X00012";
@@ -98,7 +97,7 @@ namespace Edith.Tests
             Assert.Equal("", Form.textBoxDMPstatResult.Text);
         }
 
-        [Fact]
+        [UiFact]
         public void SettingsSearchListsMatchingEditorControlsAndGoesToOne()
         {
             Form.tabControlConfAndSettings.SelectedTab = Form.tabPageSettings;
@@ -113,7 +112,7 @@ namespace Edith.Tests
             Assert.False(Form.buttonListNext.Enabled);
         }
 
-        [Fact]
+        [UiFact]
         public void DmpServerSettingsAreSavedAndLoadedAgain()
         {
             Form.textBoxDMPserverEU.Text = "db.example:5433";

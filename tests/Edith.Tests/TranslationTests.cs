@@ -61,7 +61,7 @@ namespace Edith.Tests
             return menu.DropDownItems.Cast<ToolStripItem>().SingleOrDefault(i => Equals(i.Tag, CultureInfo.GetCultureInfo(language)));
         }
 
-        [Fact]
+        [UiFact]
         public void LanguageIsAddedChosenAndRemovedInTheLanguageMenu()
         {
             Answering<FormAddLanguage>(f =>
@@ -84,7 +84,7 @@ namespace Edith.Tests
             Assert.DoesNotContain(Frisian, Translator.InstalledLanguages);
         }
 
-        [Fact]
+        [UiFact]
         public void ControlTextTranslatedInTranslationModeShowsWhenTheFormIsBuiltAgain()
         {
             Translator.AddLanguage(Frisian);
@@ -102,7 +102,7 @@ namespace Edith.Tests
                 Assert.Equal("Start", Find(english, "buttonMigrate").Text);
         }
 
-        [Fact]
+        [UiFact]
         public void StringChangedInTranslationModeIsSavedAndShownByTheFormBuiltAgain()
         {
             Translator.AddLanguage(Frisian);
@@ -117,7 +117,7 @@ namespace Edith.Tests
                 Assert.Equal("Konfiguraasje lêze", again.Text);
         }
 
-        [Fact]
+        [UiFact]
         public void MapStringTranslationIsSavedAndShownByTheEditorAtTheNextStart()
         {
             Translator.AddLanguage(Frisian);
