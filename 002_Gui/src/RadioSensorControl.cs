@@ -1,32 +1,14 @@
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Globalization;
-using System.Windows.Forms;
-using Gui.FileHandling;
-using Gui.Helpers;
-
 namespace Gui
 {
     /// <summary>
-    /// Lists the radio sensor records (one per address of the map set "RSBaseAddress") with their
-    /// bytes. The bytes of the selected record are edited as hex in the raw-bytes editor, which
-    /// only developer mode shows.
+    /// Lists the radio sensor records (one per address of the map set "RSBaseAddress", 48 bytes
+    /// each) with their bytes. The raw-bytes editor shows only in developer mode.
     /// </summary>
-    public partial class RadioSensorControl : UserControl
+    public class RadioSensorControl : RecordListControl
     {
-        ConfigFile cf;
-        List<RadioSensor> radioSensorList = new List<RadioSensor>();
-        public event EventHandler ValueChanged;
-
-        /// <summary>
-        /// Length of one radio sensor record.
-        /// </summary>
-        const int memByteSize = 48;
-
         public RadioSensorControl()
+            : base("All radio sensors", "RSBaseAddress", 48)
         {
-            InitializeComponent();
         }
 
         /// <summary>
@@ -34,58 +16,7 @@ namespace Gui
         /// </summary>
         public byte[] GetRadioSensorConfig(uint baseAddress)
         {
-            byte[] ret = new byte[memByteSize];
-            foreach (RadioSensor rs in radioSensorList)
-            {
-                if (rs.eepromAdress == baseAddress)
-                {
-                    ret = rs.data;
-                    break;
-                }
-            }
-            return ret;
-        }
-
-        /// <summary>
-        /// Reads one record per address of the map set from cf, so LoadConfig must set cf first.
-        /// </summary>
-        public void InitControl(MapFile mapFile)
-        {
-            Item[] rsAdress = mapFile.GetItemSet("RSBaseAddress");
-
-            listBoxInfo.Items.Clear();
-            radioSensorList.Clear();
-
-            // Records are added in map order, so list row i and radioSensorList[i] are the same
-            // sensor.
-            foreach (Item rsItem in rsAdress)
-            {
-                RadioSensor rs = new RadioSensor();
-                rs.eepromAdress = (uint)rsItem.Value;
-                rs.data = cf.ReadConfig(rs.eepromAdress, memByteSize);
-                radioSensorList.Add(rs);
-            }
-            for (int i = 0; i < rsAdress.Length; i++)
-            {
-                listBoxInfo.Items.Add(listItem(rsAdress[i], i));
-            }
-
-            // Selecting the first row loads its bytes into the editor.
-            if (listBoxInfo.Items.Count > 0)
-            {
-                listBoxInfo.SelectedIndex = 0;
-            }
-        }
-
-        /// <summary>
-        /// Works on a clone, so edits stay here until the editor collects them through
-        /// GetRadioSensorConfig.
-        /// </summary>
-        public bool LoadConfig(ConfigFile cnf, MapFile map)
-        {
-            cf = (ConfigFile)cnf.Clone();
-            InitControl(map);
-            return true;
+            return GetRecord(baseAddress);
         }
 
         /// <summary>
@@ -93,94 +24,7 @@ namespace Gui
         /// </summary>
         public void SetDevMode(bool on)
         {
-            groupBoxRawBytes.Visible = on;
-        }
-
-        /// <summary>
-        /// A list row: number, the map's name and address, then the record's bytes.
-        /// </summary>
-        Item listItem(Item item, int index)
-        {
-            Item newItem = new Item(item.Name, item.Value.ToString(), item.TextId);
-            newItem.DisplayString = (index + 1).ToString("00") + " " + item.Name + " 0x" + item.Value.ToString("X4") + "  "
-                + BitConverter.ToString(radioSensorList[index].data).Replace('-', ' ');
-            return newItem;
-        }
-
-        private void listBoxInfo_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (listBoxInfo.SelectedIndex < 0) { return; }
-            byte[] data = radioSensorList[listBoxInfo.SelectedIndex].data;
-
-            // Filling the editor must not store the bytes again or raise ValueChanged.
-            textBoxRawBytes.TextChanged -= new EventHandler(textBoxRawBytes_TextChanged);
-            textBoxRawBytes.Text = hexLines(data);
-            textBoxRawBytes.TextChanged += new EventHandler(textBoxRawBytes_TextChanged);
-            labelRawStatus.ForeColor = SystemColors.ControlText;
-            labelRawStatus.Text = "Record " + (listBoxInfo.SelectedIndex + 1).ToString("00") + ": " + memByteSize + " bytes in hex";
-        }
-
-        /// <summary>
-        /// Stores the typed bytes once the text holds exactly 48 hex bytes; until then the record
-        /// keeps its previous bytes and the status line says what is wrong.
-        /// </summary>
-        private void textBoxRawBytes_TextChanged(object sender, EventArgs e)
-        {
-            if (listBoxInfo.SelectedIndex < 0) { return; }
-            byte[] data = parseHex(textBoxRawBytes.Text);
-            if (data == null || data.Length != memByteSize)
-            {
-                labelRawStatus.ForeColor = Color.Red;
-                labelRawStatus.Text = "Not stored: enter " + memByteSize + " hex bytes (00 to FF) separated by spaces";
-                return;
-            }
-            labelRawStatus.ForeColor = SystemColors.ControlText;
-            labelRawStatus.Text = "Record " + (listBoxInfo.SelectedIndex + 1).ToString("00") + ": " + memByteSize + " bytes in hex";
-
-            int index = listBoxInfo.SelectedIndex;
-            // Stored before ValueChanged is raised, so a handler calling GetRadioSensorConfig sees
-            // the new bytes.
-            radioSensorList[index].data = data;
-            if (ValueChanged != null)
-            {
-                ValueChanged.Invoke(this, e);
-            }
-            // Replacing the row refreshes its text; the selection handler is detached so the
-            // editor text being typed is not rewritten.
-            listBoxInfo.SelectedIndexChanged -= new EventHandler(listBoxInfo_SelectedIndexChanged);
-            listBoxInfo.Items[index] = listItem((Item)listBoxInfo.Items[index], index);
-            listBoxInfo.SelectedIndex = index;
-            listBoxInfo.SelectedIndexChanged += new EventHandler(listBoxInfo_SelectedIndexChanged);
-        }
-
-        /// <summary>
-        /// Sixteen bytes per line, e.g. "00 1A FF ...".
-        /// </summary>
-        internal static string hexLines(byte[] data)
-        {
-            List<string> lines = new List<string>();
-            for (int i = 0; i < data.Length; i += 16)
-            {
-                lines.Add(BitConverter.ToString(data, i, Math.Min(16, data.Length - i)).Replace('-', ' '));
-            }
-            return string.Join(Environment.NewLine, lines);
-        }
-
-        /// <summary>
-        /// Returns null if any token is not a one- or two-digit hex number.
-        /// </summary>
-        internal static byte[] parseHex(string text)
-        {
-            string[] tokens = text.Split(new char[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-            byte[] data = new byte[tokens.Length];
-            for (int i = 0; i < tokens.Length; i++)
-            {
-                if (tokens[i].Length > 2 || !byte.TryParse(tokens[i], NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out data[i]))
-                {
-                    return null;
-                }
-            }
-            return data;
+            ShowRawBytes(on);
         }
     }
 }

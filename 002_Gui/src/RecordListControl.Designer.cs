@@ -1,6 +1,6 @@
 namespace Gui
 {
-    partial class SSMControl
+    partial class RecordListControl
     {
         /// <summary>
         /// Required designer variable.
@@ -43,7 +43,6 @@ namespace Gui
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(90, 13);
             this.label1.TabIndex = 0;
-            this.label1.Text = "All scheduled speech messages";
             // 
             // listBoxInfo
             // 
@@ -53,7 +52,7 @@ namespace Gui
             this.listBoxInfo.ItemHeight = 14;
             this.listBoxInfo.Location = new System.Drawing.Point(3, 16);
             this.listBoxInfo.Name = "listBoxInfo";
-            this.listBoxInfo.Size = new System.Drawing.Size(1206, 424);
+            this.listBoxInfo.Size = new System.Drawing.Size(1212, 424);
             this.listBoxInfo.TabIndex = 1;
             this.listBoxInfo.SelectedIndexChanged += new System.EventHandler(this.listBoxInfo_SelectedIndexChanged);
             // 
@@ -86,15 +85,15 @@ namespace Gui
             this.labelRawStatus.Size = new System.Drawing.Size(0, 13);
             this.labelRawStatus.TabIndex = 1;
             // 
-            // SSMControl
+            // RecordListControl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.groupBoxRawBytes);
             this.Controls.Add(this.listBoxInfo);
             this.Controls.Add(this.label1);
-            this.Name = "SSMControl";
-            this.Size = new System.Drawing.Size(1216, 997);
+            this.Name = "RecordListControl";
+            this.Size = new System.Drawing.Size(1222, 918);
             this.groupBoxRawBytes.ResumeLayout(false);
             this.groupBoxRawBytes.PerformLayout();
             this.ResumeLayout(false);
