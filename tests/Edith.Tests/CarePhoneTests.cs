@@ -172,6 +172,7 @@ namespace Edith.Tests
             try
             {
                 var log = Named<TextBox>(logView, "textBoxLog");
+                string sent = $"Sent\r\nCommand: {(int)Cmd.ConfigRead} ", received = $"Received\r\nCommand: {(int)Cmd.GenData} ";
                 var until = DateTime.Now.AddSeconds(10);
                 do
                 {
@@ -179,9 +180,10 @@ namespace Edith.Tests
                     Press(Form, "buttonDirectRead");
                     Application.DoEvents();
                 }
-                while (!log.Text.Contains("Received") && DateTime.Now < until);
-                Assert.Contains($"Sent\r\nCommand: {(int)Cmd.ConfigRead} ", log.Text);
-                Assert.Contains($"Received\r\nCommand: {(int)Cmd.GenData} ", log.Text);
+                // The reader may join after a frame was logged, so reads go on until both kinds show.
+                while (!(log.Text.Contains(sent) && log.Text.Contains(received)) && DateTime.Now < until);
+                Assert.Contains(sent, log.Text);
+                Assert.Contains(received, log.Text);
             }
             finally
             {
