@@ -174,6 +174,10 @@ namespace Gui
             // SourceControl is the control the menu was opened on, so one shared menu serves every
             // mapped control.
             Control c = ((ContextMenuStrip)sender).SourceControl;            
+            // The menu may have opened on a child of the mapped control, such as a number box's
+            // inner text box.
+            while (!taggedControls.Contains(c))
+                c = c.Parent;
             if ((string)e.ClickedItem.Tag == "ReadFromCarePhone")
             {
                 ReadToControl(c, null);
@@ -408,6 +412,11 @@ namespace Gui
                 }
 
                 control.ContextMenuStrip = contextMenuStrip;
+                // Mono's text boxes show a menu of their own rather than the strip, also inside a
+                // number box; without it a right click opens the strip.
+                control.ContextMenu = null;
+                foreach (Control child in control.Controls)
+                    child.ContextMenu = null;
                 // Labels keep their Enabled state, so a read-only mapping does not grey out a
                 // caption.
                 if (!(control is Label))

@@ -18,7 +18,7 @@ namespace Gui
         /// Map file held alongside the configuration files; which settings it places is decided by
         /// code that reads it, not by anything declared here.
         /// </summary>
-        private MapFile map;
+        internal MapFile map;
         /// <summary>
         /// Configuration the form starts from; kept apart from activeConfig so the two can be told
         /// apart.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -68,9 +69,6 @@ namespace Edith.Tests
         static int[] Changed(byte[] before, byte[] after) => Enumerable.Range(0, before.Length).Where(i => before[i] != after[i]).ToArray();
 
         /// <summary>
-        /// Opens the setting's context menu on it and clicks the item with this tag.
-        /// </summary>
-        /// <summary>
         /// Care phone > Read from care phone. The tests share one window: edits an earlier test
         /// left are dropped first, so no save question comes.
         /// </summary>
@@ -80,16 +78,33 @@ namespace Edith.Tests
             Form.readFromCarePhoneToolStripMenuItem.PerformClick();
         }
 
-        static void ContextMenu(Control setting, string tag)
+        static void Mouse(System.Drawing.Point at, int button) =>
+            Process.Start(new ProcessStartInfo("xdotool", $"mousemove {at.X} {at.Y} click {button}") { UseShellExecute = false }).WaitForExit();
+
+        static void Until(Func<bool> done)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(5); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(10))
+                Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Right-clicks the setting with the mouse where a click lands (a number box's inner text
+        /// box), expects the editor's menu to open and clicks its item with this tag. Mono's own
+        /// text box menu would hold the thread: Escape closes it when no menu showed in time.
+        /// </summary>
+        internal static void ContextMenu(Control setting, string tag)
         {
             ContextMenuStrip menu = setting.ContextMenuStrip;
-            // A right click: WM_CONTEXTMENU at the setting's top left corner (screen coordinates).
-            System.Drawing.Point at = setting.PointToScreen(System.Drawing.Point.Empty);
-            var message = Message.Create(setting.Handle, 0x7B, setting.Handle, (IntPtr)((at.Y << 16) | at.X));
-            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(setting, new object[] { message });
+            Control target = setting is NumericUpDown ? setting.Controls.OfType<TextBox>().Single() : setting;
+            var shown = new System.Threading.ManualResetEventSlim();
+            new System.Threading.Thread(() => { if (!shown.Wait(3000)) Process.Start("xdotool", "key Escape"); }).Start();
+            Mouse(target.PointToScreen(new System.Drawing.Point(5, 5)), 3);
+            Until(() => menu.Visible);
+            shown.Set();
+            Assert.True(menu.Visible, "the editor's menu opens on " + setting.Name);
             ToolStripItem item = menu.Items.Cast<ToolStripItem>().First(i => (string)i.Tag == tag);
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(item) });
-            menu.Close();
+            Mouse(menu.PointToScreen(new System.Drawing.Point(item.Bounds.X + 10, item.Bounds.Y + item.Bounds.Height / 2)), 1);
+            Until(() => !menu.Visible);
         }
 
         /// <summary>

@@ -59,6 +59,16 @@ namespace Edith.Tests
         }
 
         [UiFact]
+        public void LoadDefaultValueFromTheMenuPutsTheTemplateValueBack()
+        {
+            var callback = Get<TextBox>("textBoxCallbackPhoneNumber");
+            string template = callback.Text;
+            callback.Text = "12345";
+            CarePhoneTests.ContextMenu(callback, "LoadDefaultValue");
+            Assert.Equal(template, callback.Text);
+        }
+
+        [UiFact]
         public void EditsOfEveryKindComeBackAtTheirMappedAddressAndOnlyThoseAreChanges()
         {
             editor.SetDevMode(true);

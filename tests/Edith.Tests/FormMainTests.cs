@@ -106,6 +106,7 @@ namespace Edith.Tests
             Form.buttonSearchEdithForSetting.PerformClick();
             Assert.StartsWith("Matching 1 of ", Form.labelSearchStatus.Text);
             Assert.Contains("Volume", Form.lvControls.Items[0].SubItems[3].Text);
+            Assert.Equal("0200", Form.lvControls.Items[0].SubItems[1].Text);
 
             Form.lvControls.Items[0].Selected = true;
             Assert.Same(Form.nyflexGUI.Parent, Form.tabControl.SelectedTab);

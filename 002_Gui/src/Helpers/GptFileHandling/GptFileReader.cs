@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Gui.FileHandling;
 
 namespace Gui.Helpers.GptFileHandling
 {
@@ -11,8 +12,9 @@ namespace Gui.Helpers.GptFileHandling
     public class GptFileReader
     {
         /// <summary>
-        /// One setting control: its name, EEPROM address in hex (empty where not known), control
-        /// type, the text to search (its own text and its label's) and the control itself.
+        /// One setting control: its name, EEPROM address in hex (empty where its editor's map has no
+        /// mapping for it), control type, the text to search (its own text and its label's) and the
+        /// control itself.
         /// </summary>
         public class ControlInfo
         {
@@ -36,25 +38,30 @@ namespace Gui.Helpers.GptFileHandling
         public void GenerateControlList(Control root)
         {
             controls = new List<ControlInfo>();
-            addControls(root);
+            addControls(root, null);
         }
 
-        private void addControls(Control parent)
+        /// <summary>
+        /// map is that of the editor (NyflexGUI) the controls are in, or null outside one.
+        /// </summary>
+        private void addControls(Control parent, MapFile map)
         {
             foreach (Control control in parent.Controls)
             {
+                MapFile controlMap = control is NyflexGUI editor ? editor.map : map;
                 if (control.Tag is string)
                 {
+                    Mapping mapping = controlMap?.GetMapping((string)control.Tag);
                     controls.Add(new ControlInfo
                     {
                         Name = control.Name,
-                        E2prom = "",
+                        E2prom = mapping == null ? "" : mapping.eeprom.ToString("X4"),
                         Type = control.GetType().Name,
                         Searchstring = (control.Text + " " + labelText(control)).Trim(),
                         ControlInstance = control
                     });
                 }
-                addControls(control);
+                addControls(control, controlMap);
             }
         }
 
