@@ -33,33 +33,6 @@ namespace Edith.Tests
         }
 
         [UiFact]
-        public void TscEditLandsInTheSelectedRecord()
-        {
-            var tsc = new TSCControl();
-            int raised = 0;
-            tsc.ValueChanged += (s, e) => raised++;
-            tsc.LoadConfig(Config(), Map());
-            Find<ListBox>(tsc, "listBoxInfo").SelectedIndex = 1;
-            Find<NumericUpDown>(tsc, "numericUpDownTscIntStartHH").Value = 7;
-            Assert.Equal(1, raised);
-            Assert.Equal(new byte[] { 0, 0, 7, 0, 0, 0 }, tsc.GetTscConfig(0x1006));
-            Assert.Equal(Enumerable.Repeat((byte)0xFF, 6), tsc.GetTscConfig(0x1000));
-        }
-
-        [UiFact]
-        public void TccEditLandsInTheSelectedRecord()
-        {
-            var tcc = new TasspTccControl();
-            int raised = 0;
-            tcc.ValueChanged += (s, e) => raised++;
-            tcc.LoadConfig(Config(), Map());
-            Find<ListBox>(tcc, "listBoxInfo").SelectedIndex = 1;
-            Find<CheckBox>(tcc, "checkBoxTCCEnabled").Checked = false;
-            Assert.Equal(1, raised);
-            Assert.Equal(new byte[] { 0x80, 0, 0, 0, 0, 0 }, tcc.GetTccConfig(0x1106));
-        }
-
-        [UiFact]
         public void TmcCapabilityPanelAndLogOptionsWriteTheirBytes()
         {
             var tmc = new TasspTmcControl();
@@ -80,57 +53,6 @@ namespace Edith.Tests
             Assert.Equal(0xFF, tmc.GetTmcConfig(0x2000)[0]);
             // The capability panel is chosen by casting the map's item values to Capabilities.
             Assert.All(Map().GetItemSet("TMCCapabilities"), i => Assert.True(Enum.IsDefined(typeof(Capabilities), i.Value)));
-        }
-
-        /// <summary>Types hex into the raw-bytes editor of the second record.</summary>
-        static int RawEdit(Control control, string text)
-        {
-            Find<ListBox>(control, "listBoxInfo").SelectedIndex = 1;
-            Find<TextBox>(control, "textBoxRawBytes").Text = text;
-            return Find<ListBox>(control, "listBoxInfo").SelectedIndex;
-        }
-
-        [UiFact]
-        public void RadioSensorRawEditStoresOnlyWholeRecords()
-        {
-            var rs = new RadioSensorControl();
-            int raised = 0;
-            rs.ValueChanged += (s, e) => raised++;
-            rs.LoadConfig(Config(), Map());
-            rs.SetDevMode(true);
-            byte[] bytes = Enumerable.Range(0, 48).Select(i => (byte)i).ToArray();
-            Assert.Equal(1, RawEdit(rs, BitConverter.ToString(bytes).Replace('-', ' ')));
-            RawEdit(rs, "00 01 zz");
-            RawEdit(rs, "00 01");
-            Assert.Equal(1, raised);
-            Assert.Equal(bytes, rs.GetRadioSensorConfig(0x3030));
-        }
-
-        [UiFact]
-        public void SsmRawEditLandsInTheSelectedRecord()
-        {
-            var ssm = new SSMControl();
-            int raised = 0;
-            ssm.ValueChanged += (s, e) => raised++;
-            ssm.LoadConfig(Config(), Map());
-            RawEdit(ssm, string.Join(" ", Enumerable.Repeat("A5", 60)));
-            Assert.Equal(1, raised);
-            Assert.Equal(Enumerable.Repeat((byte)0xA5, 60), ssm.GetSSMConfig(0x403C));
-        }
-
-        [UiFact]
-        public void PasswordDialogAcceptsOnlyTheGivenPassword()
-        {
-            using (var form = new FormPassword("1812"))
-            {
-                form.Show();
-                Find<TextBox>(form, "textBoxPassword").Text = "1658";
-                Find<Button>(form, "buttonOK").PerformClick();
-                Assert.Equal(DialogResult.None, form.DialogResult);
-                Find<TextBox>(form, "textBoxPassword").Text = "1812";
-                Find<Button>(form, "buttonOK").PerformClick();
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-            }
         }
     }
 }

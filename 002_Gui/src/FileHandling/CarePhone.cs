@@ -28,22 +28,12 @@ namespace Gui.FileHandling
             get { return hwType; }
         }
 
-        public string Gui
-        {
-            get { return gui; }
-        }
-
         /// <summary>
         /// Folder below AppData holding ConfigFiles\template.cft and MapFiles\map.trw.
         /// </summary>
         public string Folder
         {
             get { return folder; }
-        }
-
-        public string Name
-        {
-            get { return name; }
         }
 
         /// <summary>
