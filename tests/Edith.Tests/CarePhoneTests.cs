@@ -215,13 +215,12 @@ namespace Edith.Tests
             input.Metadata = new CarePhoneMetadata(AppConfig.CarePhones[1]);
             input.Insert(0x200, new byte[] { 1 });
             input.SaveToFile(Path.Combine(dir, "model1.cfw"));
-            FormMigtool migtool = FilesTests.Migration(Path.Combine(dir, "model1.cfw"), Form.pelladex, null);
             ConfigFile expected = ConfigFile.CreateEmpty();
             expected.Insert(0, edith.Device.Eeprom());
+            expected.MergeWith(FilesTests.Template(2));
+            expected.MergeWith(input);
 
-            Form.Migrate(migtool);
-            expected.MergeWith(migtool.configOutput);
-            Assert.Equal(1, migtool.configOutput.ReadConfig(0x200, 1)[0]);
+            FilesTests.Migrate(Form, Path.Combine(dir, "model1.cfw"), null);
             Assert.Equal(expected.ReadConfig(0, 0x8000), edith.Device.Eeprom());
         }
     }

@@ -32,7 +32,7 @@ namespace Edith.Tests
         /// <summary>Another model than the selected one.</summary>
         int Other => model == 2 ? 1 : 2;
 
-        static ConfigFile Template(int model) =>
+        internal static ConfigFile Template(int model) =>
             ConfigFile.CreateFromFile(Path.Combine(AssemblyInformation.AppDataPath, AppConfig.CarePhones[model].Folder, "ConfigFiles", "template.cft"));
 
         /// <summary>
@@ -74,11 +74,13 @@ namespace Edith.Tests
         }
 
         [UiFact]
-        public void AFileOfAnotherModelIsRefusedWithItsMessage()
+        public void AFileOfAnotherModelOrABrokenOneIsRefusedWithItsMessage()
         {
             Template(Other).SaveToFile(In("other.cfw"));
             Volume.Value = 2;
             Assert.Equal("Wrong care phone", Answering(DialogResult.OK, () => Form.OpenFile(In("other.cfw"))));
+            File.WriteAllText(In("broken.cfw"), "<Config><Block address=\"0x10\">ABC</Block></Config>");
+            Assert.Equal("Open", Answering(DialogResult.OK, () => Form.OpenFile(In("broken.cfw"))));
             Assert.Equal(2, Volume.Value);
             Assert.Null(Form.currentFile);
         }
@@ -113,19 +115,43 @@ namespace Edith.Tests
         }
 
         /// <summary>
-        /// A migration as the tool gathers it: an input file of model 1 (chosen with its Open
-        /// file), output to a file; the target is model 2.
+        /// Runs answer with the topmost modal dialog once one is open (the caller opens it next).
         /// </summary>
-        internal static FormMigtool Migration(string input, Communication.PELLADEX.PELLADEX pelladex, string output)
+        static void OnDialog(Action<Form> answer)
         {
-            var migtool = new FormMigtool(pelladex);
-            migtool.configInput = ConfigFile.CreateFromFile(input);
-            migtool.isInputFile = true;
-            migtool.isOutputFile = output != null;
-            migtool.filename = output ?? "";
-            migtool.LoadConfigFromTarget();
-            migtool.isValidated = true;
-            return migtool;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog == null) return;
+                timer.Dispose();
+                answer(dialog);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Tools > Migration as a user does it: Open file chooses input in the file dialog (its
+        /// name typed in, Open), then the output file name is typed in, or with output null the
+        /// care phone is chosen, and Migrate.
+        /// </summary>
+        internal static void Migrate(FormMain form, string input, string output)
+        {
+            OnDialog(migtool =>
+            {
+                OnDialog(open =>
+                {
+                    open.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = input;
+                    open.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                });
+                CarePhoneTests.Named<Button>(migtool, "buttonInputSelectFile").PerformClick();
+                if (output == null)
+                    CarePhoneTests.Named<RadioButton>(migtool, "radioButtonOutputPhone").PerformClick();
+                else
+                    CarePhoneTests.Named<TextBox>(migtool, "textBoxOutputFile").Text = output;
+                CarePhoneTests.Named<Button>(migtool, "buttonMigrate").PerformClick();
+            });
+            form.migrationToolStripMenuItem.PerformClick();
         }
 
         [UiFact]
@@ -137,7 +163,7 @@ namespace Edith.Tests
             input.Insert(0x200, new byte[] { 1 });
             input.SaveToFile(In("model1.cfw"));
 
-            Form.Migrate(Migration(In("model1.cfw"), null, In("model2.cfw")));
+            Migrate(Form, In("model1.cfw"), In("model2.cfw"));
             ConfigFile output = ConfigFile.CreateFromFile(In("model2.cfw"));
             Assert.True(output.Metadata.Matches(AppConfig.CarePhones[2]));
             byte[] expected = Template(2).ReadConfig(0, 0x8000);
