@@ -84,7 +84,7 @@ namespace Gui
         private void translateSettingsEditorToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Translator translator;
-            Form form = NyflexGUI.LocalizableForm(out translator);
+            Form form = NyflexGUI.LocalizableForm(selectedCarePhone, out translator);
             Translate(form, translator);
         }
 
@@ -104,15 +104,18 @@ namespace Gui
 
         /// <summary>
         /// Shows form in translation mode for the running language: a right-click on a text opens
-        /// the translate dialog. Closing the form saves the control texts and strings that differ
-        /// from that language's files. The forms' translators hold no map strings (the settings
-        /// editor is built without a care phone), so there are none to save.
+        /// the translate dialog, and so does a double-click on a message or map string in the
+        /// strings list shown with it. Closing the form saves the control texts, strings and map
+        /// strings that differ from that language's files. Only the settings editor's translator
+        /// holds map strings.
         /// </summary>
         internal void Translate(Form form, Translator translator)
         {
             translator.ActivateTranslationMode();
+            var strings = new FormTranslateStrings(translator);
             form.FormClosed += (s, e) =>
             {
+                strings.Close();
                 if (translator.HasControlChanges())
                 {
                     translator.SaveControls();
@@ -121,9 +124,14 @@ namespace Gui
                 {
                     translator.SaveStrings();
                 }
+                if (translator.GetMapStringKeys().Length > 0 && translator.HasMapChanges())
+                {
+                    translator.SaveMapStrings();
+                }
                 translator.DeactivateTranslationMode();
             };
             form.Show(this);
+            strings.Show(form);
         }
     }
 }

@@ -65,14 +65,14 @@ namespace Gui
         }
 
         /// <summary>
-        /// Builds a throwaway form for the translator without a care phone. Load and Selecting are
-        /// unhooked because template and the device objects are only assigned by the public
-        /// constructor, and NyflexGUI_Load would call LoadConfig on an unset template.
+        /// Builds a throwaway form for the translator, with carePhone's map strings. Load and
+        /// Selecting are unhooked because template and the device objects are only assigned by the
+        /// public constructor, and NyflexGUI_Load would call LoadConfig on an unset template.
         /// </summary>
-        public static Form LocalizableForm(out Translator translator)
+        public static Form LocalizableForm(CarePhone carePhone, out Translator translator)
         {
             Form test = new Form();
-            NyflexGUI dummy = new NyflexGUI(null);
+            NyflexGUI dummy = new NyflexGUI(carePhone);
             dummy.tabControlAdvanced.Selecting -= new System.Windows.Forms.TabControlCancelEventHandler(dummy.tabControlAdvanced_Selecting);
             dummy.Load -= new System.EventHandler(dummy.NyflexGUI_Load);
             test.Controls.Add(dummy);

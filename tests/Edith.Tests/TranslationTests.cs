@@ -117,17 +117,32 @@ namespace Edith.Tests
                 Assert.Equal("Konfiguraasje lêze", again.Text);
         }
 
+        /// <summary>
+        /// Double-clicks key in the strings list of the form in translation mode, translates it
+        /// to text and closes the form.
+        /// </summary>
+        static void TranslateListed(string key, string text)
+        {
+            FormTranslateStrings list = Application.OpenForms.OfType<FormTranslateStrings>().Single();
+            ((ListView)Find(list, "listViewStrings")).Items.Cast<ListViewItem>().Single(i => i.Text == key).Selected = true;
+            Answering<FormTranslateString>(f => { f.TranslatedText = text; f.DialogResult = DialogResult.OK; },
+                () => typeof(ListView).GetMethod("OnItemActivate", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Find(list, "listViewStrings"), new object[] { EventArgs.Empty }));
+            list.Owner.Close();
+        }
+
         [UiFact]
-        public void MapStringTranslationIsSavedAndShownByTheEditorAtTheNextStart()
+        public void MessageAndMapStringsTranslatedFromTheStringsListShowAtTheNextStart()
         {
             Translator.AddLanguage(Frisian);
             Thread.CurrentThread.CurrentUICulture = Frisian;
-            var translator = new Translator("NyflexGUI", AppConfig.CarePhones[AppConfig.SelectedCarePhone].Folder);
-            translator.LoadMapStrings();
-            translator.SetMapString("ConOpt_WiFi", "Triedloos");
-            Assert.True(translator.HasMapChanges());
-            translator.SaveMapStrings();
+            Form.translateConfigReadWriteToolStripMenuItem.PerformClick();
+            TranslateListed("ReadingConfigData", "Konfiguraasje lêze");
+            Form.translateSettingsEditorToolStripMenuItem.PerformClick();
+            TranslateListed("ConOpt_WiFi", "Triedloos");
 
+            using (FormConfigReadWrite dialog = FormConfigReadWrite.CreateConfigReadAll(null))
+                Assert.Equal("Konfiguraasje lêze", dialog.Text);
             using (FormMain restarted = Open())
                 Assert.Equal("Triedloos", Find(restarted.nyflexGUI, "checkBoxConOpt_2").Text);
         }

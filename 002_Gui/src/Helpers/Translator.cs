@@ -1,4 +1,5 @@
 using System.Data;
+using System.Drawing;
 using System;
 using System.IO;
 using System.Collections;
@@ -117,6 +118,13 @@ namespace Gui.Helpers
         public string GetMapStringForKey(string key)
         {
             return (string)mapStrings[key];
+        }
+
+        public string[] GetMapStringKeys()
+        {
+            var keys = new string[mapStrings.Keys.Count];
+            mapStrings.Keys.CopyTo(keys, 0);
+            return keys;
         }
 
         public void LoadMapStrings()
@@ -389,22 +397,29 @@ namespace Gui.Helpers
         {
             if (e.Button != MouseButtons.Right) return;
             var c = (Control)sender;
-            var translate = new FormTranslateString();
-            translate.Location = c.PointToScreen(e.Location);
-            translate.TranslatedText = c.Text;
-            if (baseResources != null)
+            var text = TranslateText(c.PointToScreen(e.Location),
+                baseResources != null ? baseResources.GetString(c.Name) : c.Text, c.Text);
+            if (text != null)
             {
-                translate.EnglishText = baseResources.GetString(c.Name);
+                c.Text = text;
             }
-            else
-            {
-                translate.EnglishText = c.Text;
-            }
+        }
 
-            // A cancel or a text of just a line break leaves the control unchanged.
+        /// <summary>
+        /// Opens the translate dialog at location with the English text and the current text.
+        /// Returns the translation, or null when it leaves the text unchanged.
+        /// </summary>
+        internal static string TranslateText(Point location, string englishText, string text)
+        {
+            var translate = new FormTranslateString();
+            translate.Location = location;
+            translate.TranslatedText = text;
+            translate.EnglishText = englishText;
+
+            // A cancel or a text of just a line break leaves the text unchanged.
             if (translate.ShowDialog() != DialogResult.OK || translate.TranslatedText == "\r\n")
             {
-                return;
+                return null;
             }
 
             // A trailing line break from the dialog is trimmed before the text is applied.
@@ -414,7 +429,7 @@ namespace Gui.Helpers
                     translate.TranslatedText.Substring(0, translate.TranslatedText.Length - 2);
             }
 
-            c.Text = translate.TranslatedText;
+            return translate.TranslatedText;
         }
     }
 }
