@@ -121,6 +121,8 @@ namespace Gui {
                 t.Abort();
                 t.Join();
             }
+            // Shown without ShowDialog, as in translation mode, the Cancel result does not close it.
+            Close();
         }
 
         /// <summary>
