@@ -149,6 +149,8 @@ namespace Gui
                 nyflexGUI.LoadConfig(config);
                 labelModelTypeText.Text = ModemInfoDecoder.GetModemType(read.Data);
                 labelModelFirmwareText.Text = ModemInfoDecoder.GetModemFirmwareVersion(read.Data);
+                // The serial number as the editor shows it.
+                labelMFSerialNumber.Text = nyflexGUI.labelSerialNumber.Text;
                 labelVersion.Text = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             }
         }

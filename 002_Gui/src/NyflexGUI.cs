@@ -1513,7 +1513,7 @@ namespace Gui
         private Label label120;
         private TabPage tabPageDev;
         private GroupBox groupBoxHardwareInfo;
-        private Label labelSerialNumber;
+        internal Label labelSerialNumber;
         private Label labelSerialNo;
         private Label labelHardwareInfoDescription;
 

@@ -30,6 +30,7 @@ namespace Edith.Tests
             image[379] = 9; // EC21EUX
             new byte[] { 1, 0, 5, 2, 0, 3, 4, 7, 0, 0, 0, 0, 0, 0 }.CopyTo(image, 476);
             image[0x200] = 6;
+            new byte[] { 3, 24, 15, 0, 42 }.CopyTo(image, 0x10); // serial number S241530042
             Device = new CarePhoneStandIn(image);
             UiThread.Invoke(() =>
             {
@@ -113,6 +114,15 @@ namespace Edith.Tests
             Assert.Equal("EC21EUX", Form.labelModelTypeText.Text);
             Assert.Equal("1.5-2.3-4.7", Form.labelModelFirmwareText.Text);
             Assert.Equal(typeof(FormMain).Assembly.GetName().Version.ToString(), Form.labelVersion.Text);
+        }
+
+        [UiFact]
+        public void ReadAllShowsTheSerialNumberAndAClickCopiesIt()
+        {
+            ReadAll();
+            Assert.Equal("S241530042", Form.labelMFSerialNumber.Text);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form.labelMFSerialNumber, new object[] { EventArgs.Empty });
+            Assert.Equal("S241530042", Clipboard.GetText());
         }
 
         [UiFact]
