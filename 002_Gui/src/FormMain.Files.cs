@@ -123,7 +123,8 @@ namespace Gui
         }
 
         /// <summary>
-        /// Saves to the current file, or asks for one. False when no file was chosen.
+        /// Saves to the current file, or asks for one. False when no file was chosen or it could not
+        /// be written.
         /// </summary>
         private bool Save()
         {
@@ -131,8 +132,7 @@ namespace Gui
             {
                 return SaveAs();
             }
-            SaveFile(currentFile);
-            return true;
+            return SaveFile(currentFile);
         }
 
         private bool SaveAs()
@@ -144,25 +144,33 @@ namespace Gui
             {
                 return false;
             }
-            SaveFile(dialog.FileName);
-            return true;
+            return SaveFile(dialog.FileName);
         }
 
         /// <summary>
         /// Saves the whole configuration with the current model's metadata; the file's folder
-        /// becomes AppConfig.SavedDirectory.
+        /// becomes AppConfig.SavedDirectory. False, after a message, when the file cannot be written.
         /// </summary>
-        internal void SaveFile(string fileName)
+        internal bool SaveFile(string fileName)
         {
             // The editor holds its template only once it has been shown.
             ShowEditor();
             ConfigFile config = nyflexGUI.GetCurrentConfig(false);
             config.Metadata = new CarePhoneMetadata(selectedCarePhone);
-            config.SaveToFile(fileName);
+            try
+            {
+                config.SaveToFile(fileName);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                MessageBox.Show(ex.Message, "Save");
+                return false;
+            }
             nyflexGUI.ClearChanges();
             currentFile = fileName;
             AppConfig.SavedDirectory = Path.GetDirectoryName(Path.GetFullPath(fileName));
             UpdateTitle();
+            return true;
         }
 
         private void modelMenuItem_Click(object sender, EventArgs e)

@@ -112,6 +112,20 @@ namespace Edith.Tests
             Assert.Equal(1, ConfigFile.CreateFromFile(In("b.cfw")).ReadConfig(0x200, 1)[0]);
         }
 
+        [UiFact]
+        public void SavingWhereTheFileCannotBeWrittenShowsAMessageAndCancelsTheModelChange()
+        {
+            Directory.CreateDirectory(In("gone"));
+            Form.SaveFile(In("gone/c.cfw"));
+            Directory.Delete(In("gone"), true);
+            Volume.Value = 2;
+            NyflexGUI editor = Form.nyflexGUI;
+            Assert.Equal("Save", Answering(DialogResult.Yes, () => Form.modelToolStripMenuItem.DropDownItems[Other].PerformClick()));
+            Assert.Same(editor, Form.nyflexGUI);
+            Assert.Equal(2, Volume.Value);
+            Assert.Equal("Edith - c.cfw *", Form.Text);
+        }
+
         /// <summary>
         /// A migration as the tool gathers it: an input file of model 1 (chosen with its Open
         /// file), output to a file; the target is model 2.
