@@ -117,15 +117,6 @@ namespace Edith.Tests
         }
 
         [UiFact]
-        public void ReadAllShowsTheSerialNumberAndAClickCopiesIt()
-        {
-            ReadAll();
-            Assert.Equal("S241530042", Form.labelMFSerialNumber.Text);
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form.labelMFSerialNumber, new object[] { EventArgs.Empty });
-            Assert.Equal("S241530042", Clipboard.GetText());
-        }
-
-        [UiFact]
         public void ContextMenuReadAndWriteMoveOnlyTheSettingsBytes()
         {
             var volume = Setting<NumericUpDown>(Form, "SpeakerVolume");
@@ -218,6 +209,30 @@ namespace Edith.Tests
             expected.MergeWith(migtool.configOutput);
             Assert.Equal(1, migtool.configOutput.ReadConfig(0x200, 1)[0]);
             Assert.Equal(expected.ReadConfig(0, 0x8000), edith.Device.Eeprom());
+        }
+    }
+
+    /// <summary>
+    /// A care phone of its own, which keeps its serial number: the migration in CarePhoneTests
+    /// writes over it.
+    /// </summary>
+    [Collection("FormMain")]
+    public class SerialNumberTests : IClassFixture<ConnectedEdith>
+    {
+        private readonly FormMain Form;
+
+        public SerialNumberTests(ConnectedEdith edith)
+        {
+            Form = edith.Main;
+        }
+
+        [UiFact]
+        public void ReadAllShowsTheSerialNumberAndAClickCopiesIt()
+        {
+            Form.readFromCarePhoneToolStripMenuItem.PerformClick();
+            Assert.Equal("S241530042", Form.labelMFSerialNumber.Text);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form.labelMFSerialNumber, new object[] { EventArgs.Empty });
+            Assert.Equal("S241530042", Clipboard.GetText());
         }
     }
 
