@@ -31,6 +31,7 @@ namespace Edith.Tests
             image[379] = 9; // EC21EUX
             new byte[] { 1, 0, 5, 2, 0, 3, 4, 7, 0, 0, 0, 0, 0, 0 }.CopyTo(image, 476);
             image[0x200] = 6;
+            new byte[] { 3, 24, 15, 0, 42 }.CopyTo(image, 0x10); // serial number S241530042
             Device = new CarePhoneStandIn(image);
             UiThread.Invoke(() =>
             {
@@ -222,6 +223,30 @@ namespace Edith.Tests
 
             FilesTests.Migrate(Form, Path.Combine(dir, "model1.cfw"), null);
             Assert.Equal(expected.ReadConfig(0, 0x8000), edith.Device.Eeprom());
+        }
+    }
+
+    /// <summary>
+    /// A care phone of its own, which keeps its serial number: the migration in CarePhoneTests
+    /// writes over it.
+    /// </summary>
+    [Collection("FormMain")]
+    public class SerialNumberTests : IClassFixture<ConnectedEdith>
+    {
+        private readonly FormMain Form;
+
+        public SerialNumberTests(ConnectedEdith edith)
+        {
+            Form = edith.Main;
+        }
+
+        [UiFact]
+        public void ReadAllShowsTheSerialNumberAndAClickCopiesIt()
+        {
+            Form.readFromCarePhoneToolStripMenuItem.PerformClick();
+            Assert.Equal("S241530042", Form.labelMFSerialNumber.Text);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form.labelMFSerialNumber, new object[] { EventArgs.Empty });
+            Assert.Equal("S241530042", Clipboard.GetText());
         }
     }
 
