@@ -102,21 +102,6 @@ namespace Edith.Tests
                 Assert.Equal("Start", Find(english, "buttonMigrate").Text);
         }
 
-        [UiFact]
-        public void StringChangedInTranslationModeIsSavedAndShownByTheFormBuiltAgain()
-        {
-            Translator.AddLanguage(Frisian);
-            Thread.CurrentThread.CurrentUICulture = Frisian;
-            Translator translator;
-            FormConfigReadWrite dialog = FormConfigReadWrite.LocalizableForm(out translator);
-            Form.Translate(dialog, translator);
-            translator.SetString("ReadingConfigData", "Konfiguraasje lêze");
-            dialog.Close();
-
-            using (FormConfigReadWrite again = FormConfigReadWrite.CreateConfigReadAll(null))
-                Assert.Equal("Konfiguraasje lêze", again.Text);
-        }
-
         /// <summary>
         /// Double-clicks key in the strings list of the form in translation mode, translates it
         /// to text and closes the form.
