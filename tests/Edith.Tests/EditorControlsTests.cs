@@ -23,12 +23,11 @@ namespace Edith.Tests
 
         static void Pick(ComboBox box, int value) => box.SelectedItem = box.Items.Cast<Item>().First(i => i.Value == value);
 
-        /// <summary>Second record of each kind holds zeros; the rest of the image is erased.</summary>
+        /// <summary>The second TMC record holds zeros; the rest of the image is erased.</summary>
         static ConfigFile Config()
         {
             ConfigFile config = ConfigFile.CreateEmpty();
-            foreach (uint address in new uint[] { 0x1006, 0x1106, 0x202F, 0x3030, 0x403C })
-                config.Insert(address, new byte[60]);
+            config.Insert(0x202F, new byte[60]);
             return config;
         }
 
