@@ -132,7 +132,7 @@ namespace Gui {
         private void SetStatus(String text) {
             if (labelStatus.InvokeRequired) {
                 SetStatusCallback d = new SetStatusCallback(SetStatus);
-                this.Invoke(d, new object[] { text });
+                labelStatus.Invoke(d, new object[] { text });
             }
             else {
                 labelStatus.Text = text;

@@ -174,6 +174,9 @@ namespace Gui
             // SourceControl is the control the menu was opened on, so one shared menu serves every
             // mapped control.
             Control c = ((ContextMenuStrip)sender).SourceControl;            
+            // Under Mono the menu raises this before the click that would close it, and a dialog
+            // the item opens would keep it on screen.
+            ((ContextMenuStrip)sender).Close();
             // The menu may have opened on a child of the mapped control, such as a number box's
             // inner text box.
             while (!taggedControls.Contains(c))

@@ -90,8 +90,9 @@ namespace Edith.Tests
 
         /// <summary>
         /// Right-clicks the setting with the mouse where a click lands (a number box's inner text
-        /// box), expects the editor's menu to open and clicks its item with this tag. Mono's own
-        /// text box menu would hold the thread: Escape closes it when no menu showed in time.
+        /// box), expects the editor's menu to open and clicks its item with this tag, and expects
+        /// the menu to have closed once the item ran. Mono's own text box menu would hold the
+        /// thread: Escape closes it when no menu showed in time.
         /// </summary>
         internal static void ContextMenu(Control setting, string tag)
         {
@@ -104,8 +105,14 @@ namespace Edith.Tests
             shown.Set();
             Assert.True(menu.Visible, "the editor's menu opens on " + setting.Name);
             ToolStripItem item = menu.Items.Cast<ToolStripItem>().First(i => (string)i.Tag == tag);
+            // Handlers run in the order they were added, so this one runs after the item's action.
+            bool? openAfterItem = null;
+            ToolStripItemClickedEventHandler ran = (s, e) => openAfterItem = menu.Visible;
+            menu.ItemClicked += ran;
             Mouse(menu.PointToScreen(new System.Drawing.Point(item.Bounds.X + 10, item.Bounds.Y + item.Bounds.Height / 2)), 1);
-            Until(() => !menu.Visible);
+            Until(() => openAfterItem != null && !menu.Visible);
+            menu.ItemClicked -= ran;
+            Assert.False(openAfterItem ?? true, "the editor's menu has closed once its item ran");
         }
 
         /// <summary>
