@@ -102,6 +102,9 @@ namespace Edith.Tests
                 ConfigReadResponse r = p.ConfigRead(true, 0x00012345, 3);
                 Assert.Equal(0, r.errorCode);
                 Assert.Equal(new byte[] { 0xC0, 0x7D, 0x11 }, r.Data);
+                var closing = System.Diagnostics.Stopwatch.StartNew();
+                p.Dispose();
+                Assert.True(closing.ElapsedMilliseconds < 2000, "closing the link does not wait for a traffic log reader");
             }
             byte[] sent = dev.Requests[0];
             Assert.Equal((byte)Cmd.ConfigRead, sent[5]);

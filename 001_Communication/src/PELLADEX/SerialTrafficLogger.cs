@@ -39,9 +39,22 @@ namespace Communication.PELLADEX
                         NamedPipeServerStream.MaxAllowedServerInstances, PipeTransmissionMode.Byte,
                         PipeOptions.Asynchronous);
 
-                    // Blocks a pool thread until a tool connects; cancellation is only noticed
-                    // after the next connection.
-                    await Task.Run(() => server.WaitForConnection());
+                    // Waits until a tool connects or shutdown is requested; the pending server is
+                    // disposed if no connection is made.
+                    try
+                    {
+                        // Mono's wait does not watch the token, so disposing the server ends it.
+                        using (_cancellationSource.Token.Register(server.Dispose))
+                        {
+                            await server.WaitForConnectionAsync(_cancellationSource.Token);
+                        }
+                    }
+                    catch
+                    {
+                        server.Dispose();
+                        _cancellationSource.Token.ThrowIfCancellationRequested();
+                        throw;
+                    }
 
                     var clientId = Guid.NewGuid();
                     // Guid keys are unique per connection, so this add does not collide and the
