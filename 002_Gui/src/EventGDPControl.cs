@@ -226,10 +226,10 @@ namespace Gui
             turnOffChangeDetection();
 
             // Eventpointer
+            comboBoxSequence.SelectedIndex = -1;
             foreach(Item comboItem in comboBoxSequence.Items)
             {
-                // If no item matches byte 0, the sequence box keeps the previous group's
-                // selection. The next edit to this group then stores that selection's value.
+                // If no item matches byte 0, the sequence box is left with nothing selected.
                 if (comboItem.Value == buf[0])
                 {
                     comboBoxSequence.SelectedIndex = comboBoxSequence.Items.IndexOf(comboItem);
@@ -278,39 +278,26 @@ namespace Gui
         }
 
         /// <summary>
-        /// Reads eventGDPlist entries 0 to 6 and comboBoxEventGroup items 0 to 4 by fixed index.
-        /// With fewer than seven event groups, every load and edit throws
-        /// ArgumentOutOfRangeException, even while the status box is hidden.
+        /// Reads at most eventGDPlist entries 0 to 6 and comboBoxEventGroup items 0 to 4, as far
+        /// as they exist.
         /// </summary>
         private string getStats()
         {
             string msg = "";
-            msg += "EGDPlist[0]: " + BitConverter.ToString(eventGDPlist[0].data) + System.Environment.NewLine;
-            msg += "EGDPlist[1]: " + BitConverter.ToString(eventGDPlist[1].data) + System.Environment.NewLine;
-            msg += "EGDPlist[2]: " + BitConverter.ToString(eventGDPlist[2].data) + System.Environment.NewLine;
-            msg += "EGDPlist[3]: " + BitConverter.ToString(eventGDPlist[3].data) + System.Environment.NewLine;
-            msg += "EGDPlist[4]: " + BitConverter.ToString(eventGDPlist[4].data) + System.Environment.NewLine;
-            msg += "EGDPlist[5]: " + BitConverter.ToString(eventGDPlist[5].data) + System.Environment.NewLine;
-            msg += "EGDPlist[6]: " + BitConverter.ToString(eventGDPlist[6].data) + System.Environment.NewLine;
+            for (int i = 0; i < 7 && i < eventGDPlist.Count; i++)
+            {
+                msg += "EGDPlist[" + i + "]: " + BitConverter.ToString(eventGDPlist[i].data) + System.Environment.NewLine;
+            }
 
             Item selected = new Item("", "", "");
 
-            selected = (Item)comboBoxEventGroup.Items[0];
             byte[] buf = new byte[1];
-            buf = BitConverter.GetBytes(selected.Value);
-            msg += "combo[0]: " + selected.Name + " " + selected.Value + Environment.NewLine;
-            selected = (Item)comboBoxEventGroup.Items[1];
-            buf = BitConverter.GetBytes(selected.Value);
-            msg += "combo[1]: " + selected.Name + " " + selected.Value + Environment.NewLine;
-            selected = (Item)comboBoxEventGroup.Items[2];
-            buf = BitConverter.GetBytes(selected.Value);
-            msg += "combo[2]: " + selected.Name + " " + selected.Value + Environment.NewLine;
-            selected = (Item)comboBoxEventGroup.Items[3];
-            buf = BitConverter.GetBytes(selected.Value);
-            msg += "combo[3]: " + selected.Name + " " + selected.Value + Environment.NewLine;
-            selected = (Item)comboBoxEventGroup.Items[4];
-            buf = BitConverter.GetBytes(selected.Value);
-            msg += "combo[4]: " + selected.Name + " " + selected.Value + Environment.NewLine;
+            for (int i = 0; i < 5 && i < comboBoxEventGroup.Items.Count; i++)
+            {
+                selected = (Item)comboBoxEventGroup.Items[i];
+                buf = BitConverter.GetBytes(selected.Value);
+                msg += "combo[" + i + "]: " + selected.Name + " " + selected.Value + Environment.NewLine;
+            }
 
             return msg;
         }
