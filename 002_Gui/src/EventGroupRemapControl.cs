@@ -166,8 +166,8 @@ namespace Gui
         private Byte[] getGUIconfigBytes()
         {
             // Unset bytes stay 0xff: bytes 4 to 7 always, and byte 0 to 3 when its box has no
-            // selection. Only the TSC box feeds byte 3; the TMC box is kept on the same index by
-            // the mirroring handlers.
+            // selection. The TSC box feeds byte 3, as the TMC box is kept on the same index by
+            // the mirroring handlers, except when the TMC index lies past the end of the TSC list.
             Byte[] functionlvalue = Enumerable.Repeat((byte)0xff, memByteSize).ToArray();
 
             Gui.Helpers.Item biteritem = (Gui.Helpers.Item)comboBoxEventGroupFrom.SelectedItem;
@@ -186,6 +186,10 @@ namespace Gui
                 functionlvalue[2] = (byte)biteritem.Value;
             }
             biteritem = (Gui.Helpers.Item)comboBoxTSC.SelectedItem;
+            if (comboBoxTMC.SelectedIndex >= comboBoxTSC.Items.Count)
+            {
+                biteritem = (Gui.Helpers.Item)comboBoxTMC.SelectedItem;
+            }
             if (biteritem != null)
             {
                 functionlvalue[3] = (byte)biteritem.Value;
