@@ -139,8 +139,7 @@ namespace Gui.FileHandling
         {
             set
             {
-                // The cached selectedCarePhone is not updated, so the getter returns the value
-                // read at start.
+                selectedCarePhone = value;
                 appConfig.GetElementsByTagName("CarePhones")[0].Attributes["selected"].Value = value.ToString();
                 appConfig.Save(appConfigFile);
             }
@@ -155,7 +154,8 @@ namespace Gui.FileHandling
         {
             set
             {
-                // As with the other setters, the cached confirmSave is left unchanged.
+                // The cached confirmSave is updated together with the XML.
+                confirmSave = value;
                 appConfig.GetElementsByTagName("ConfirmSave")[0].FirstChild.Value = value.ToString();
                 appConfig.Save(appConfigFile);
             }
@@ -171,13 +171,14 @@ namespace Gui.FileHandling
             set
             {
                 XmlNodeList xmlNodeResults = appConfig.GetElementsByTagName("SavedDirectory");
-                // When the element had no text at load, the value is neither cached nor saved.
-                if (xmlNodeResults[0].FirstChild != null)
+                // When the element had no text at load, a text child is added first.
+                if (xmlNodeResults[0].FirstChild == null)
                 {
-                    savedDirectory = value;
-                    xmlNodeResults[0].FirstChild.Value = value;
-                    appConfig.Save(appConfigFile);
+                    xmlNodeResults[0].AppendChild(appConfig.CreateTextNode(""));
                 }
+                savedDirectory = value;
+                xmlNodeResults[0].FirstChild.Value = value;
+                appConfig.Save(appConfigFile);
             }
 
             get
