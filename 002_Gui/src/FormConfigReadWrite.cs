@@ -297,10 +297,10 @@ namespace Gui {
                             //find out the firstnotff where the data is reduced
                             int firstNotFF = findfirstNonFFaddress(data);
 
-                            // A block that is all 0xFF sends nothing, so the loop below is skipped
-                            // for it.
+                            // A block that is all 0xFF is written up to the device's last non-0xFF
+                            // address, so the device's old data is overwritten with 0xFF.
                             if (firstNotFF == -1){ //there is no non FF data
-                                bytesToSend = 0;
+                                bytesToSend = firstNonFFcalc.firstNonFFaddress + 1;
                             }
                             else {
                                 uint firstNotFFbyte = (uint)firstNotFF;
