@@ -230,12 +230,6 @@ namespace Gui
                 migtool.configInput = ConfigFile.CreateEmpty();
                 migtool.configInput.Insert(0, read.Data);
             }
-            // A file name typed in instead of chosen with the tool's Open file leaves no input.
-            if (migtool.configInput == null)
-            {
-                MessageBox.Show("Choose the input file with Open file.", "Migration tool");
-                return;
-            }
             migtool.configOutput = (ConfigFile)migtool.configTarget.Clone();
             migtool.configOutput.MergeWith(migtool.configInput);
             if (migtool.isOutputFile)

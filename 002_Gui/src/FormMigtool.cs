@@ -197,6 +197,7 @@ namespace Gui
                     return;
                 }
                 isInputFile = true;
+                configInput = ConfigFile.CreateFromFile(textBoxInputFile.Text);
             }
 
             if (radioButtonOutputFile.Checked)
@@ -253,9 +254,8 @@ namespace Gui
                 }
 
                 textBoxInputFile.Text = openFileDialog.FileName;
-                // configInput is set only when the user picks a file through this dialog. Text
-                // typed straight into textBoxInputFile passes the validation in
-                // buttonMigrate_Click but leaves configInput unchanged.
+                // configInput is set here when the user picks a file through this dialog, and
+                // buttonMigrate_Click loads it again from the path in textBoxInputFile.
                 configInput = chosenConfigInput;
                 // Puts the caret near the end so the right-aligned box shows the file name rather
                 // than the folder. For an empty text, Math.Max keeps the start at 0.

@@ -147,9 +147,9 @@ namespace Edith.Tests
         /// <summary>
         /// Tools > Migration as a user does it: Open file chooses input in the file dialog (its
         /// name typed in, Open), then the output file name is typed in, or with output null the
-        /// care phone is chosen, and Migrate.
+        /// care phone is chosen, and Migrate. A typed name then replaces the chosen one in its box.
         /// </summary>
-        internal static void Migrate(FormMain form, string input, string output)
+        internal static void Migrate(FormMain form, string input, string output, string typed = null)
         {
             OnDialog(migtool =>
             {
@@ -159,6 +159,8 @@ namespace Edith.Tests
                     open.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
                 });
                 CarePhoneTests.Named<Button>(migtool, "buttonInputSelectFile").PerformClick();
+                if (typed != null)
+                    CarePhoneTests.Named<TextBox>(migtool, "textBoxInputFile").Text = typed;
                 if (output == null)
                     CarePhoneTests.Named<RadioButton>(migtool, "radioButtonOutputPhone").PerformClick();
                 else
@@ -184,6 +186,11 @@ namespace Edith.Tests
             expected[0x100] = 0xAB;
             expected[0x200] = 1;
             Assert.Equal(expected, output.ReadConfig(0, 0x8000));
+
+            input.Insert(0x100, new byte[] { 0xCD });
+            input.SaveToFile(In("typed.cfw"));
+            Migrate(Form, In("model1.cfw"), In("model2.cfw"), In("typed.cfw"));
+            Assert.Equal((byte)0xCD, ConfigFile.CreateFromFile(In("model2.cfw")).ReadConfig(0x100, 1)[0]);
         }
 
         public override void Dispose()
