@@ -84,8 +84,8 @@ namespace Gui.Helpers
             }
             else
             {
-                // A new language starts as a copy of English; if English is missing, only the
-                // English folder is created and the new language folder is not.
+                // A new language starts as a copy of English; if English is missing, empty
+                // English and new language folders are created.
                 if (Directory.Exists(languagePath + "en"))
                 {
                     // Base off English
@@ -95,6 +95,7 @@ namespace Gui.Helpers
                 else
                 {
                     Directory.CreateDirectory(languagePath + "en");
+                    Directory.CreateDirectory(languagePath + ci.Name);
                 }
             }
         }
@@ -374,9 +375,15 @@ namespace Gui.Helpers
 
         public void DeactivateTranslationMode()
         {
+            foreach (Control control in controls)
+            {
+                control.MouseDown -= Control_MouseDown;
+            }
+
             if (baseResources != null)
             {
                 baseResources.Close();
+                baseResources = null;
             }
         }
 
