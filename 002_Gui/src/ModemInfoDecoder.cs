@@ -112,10 +112,10 @@ public class ModemInfoDecoder
         }
 
         // Reads bytes 476..479 as one little-endian Int32, so the version high byte, the version
-        // low pair and the AT high byte must all be 0 before this reports "Undefined". The
-        // 0x0FFFFFF test matches only when byte 479 is 0x00 and the other three are 0xFF.
+        // low pair and the AT high byte must all be 0 or all 0xFF before this reports "Undefined".
+        // The 0x0FFFFFF test matches only when byte 479 is 0x00 and the other three are 0xFF.
         int SW_Version_H_I = BitConverter.ToInt32(the32kbDataArray, EE_CM_SW_Version_H);
-        if (SW_Version_H_I == 0x0FFFFFF || SW_Version_H_I == 0)
+        if (SW_Version_H_I == 0x0FFFFFF || SW_Version_H_I == 0 || SW_Version_H_I == -1)
         {
             return "Undefined";
         }
