@@ -641,12 +641,11 @@ namespace Gui
                 WriteFromControl(textBoxCode_H, file);
                 WriteFromControl(textBoxCode_I, file);
                 WriteFromControl(textBoxCode_J, file);
+                WriteFromControl(textBoxCode_K, file);
                 WriteFromControl(textBoxCode_N, file);
                 WriteFromControl(textBoxCode_V, file);
 
-                // The device write follows the same Enabled checks as the copy above. It uses the
-                // main code text on the plain IP fields directly, even though the plain IP list
-                // differs slightly from the one copied to.
+                // The device write follows the same Enabled checks as the copy above.
                 if (textBoxIPCode_a.Enabled)
                 {
                     WriteFromControl(textBoxIPCode_a, file);
@@ -657,6 +656,7 @@ namespace Gui
                     WriteFromControl(textBoxIPCode_f, file);
                     WriteFromControl(textBoxIPCode_g, file);
                     WriteFromControl(textBoxIPCode_h, file);
+                    WriteFromControl(textBoxIPCode_k, file);
                     WriteFromControl(textBoxIPCode_n, file);
                     WriteFromControl(textBoxIPCode_v, file);
                 }
