@@ -105,6 +105,7 @@ namespace Gui
                 WriteFromControl(textBoxCode_H, configFile);
                 WriteFromControl(textBoxCode_I, configFile);
                 WriteFromControl(textBoxCode_J, configFile);
+                WriteFromControl(textBoxCode_K, configFile);
                 WriteFromControl(textBoxCode_N, configFile);
                 WriteFromControl(textBoxCode_V, configFile);
 
@@ -119,6 +120,7 @@ namespace Gui
                     WriteFromControl(textBoxIPCode_f, configFile);
                     WriteFromControl(textBoxIPCode_g, configFile);
                     WriteFromControl(textBoxIPCode_h, configFile);
+                    WriteFromControl(textBoxIPCode_k, configFile);
                     WriteFromControl(textBoxIPCode_n, configFile);
                     WriteFromControl(textBoxIPCode_v, configFile);
                 }
