@@ -537,6 +537,7 @@ namespace Gui {
                     stringArray = text.Split(new string[] { "." }, StringSplitOptions.RemoveEmptyEntries);
                     if(stringArray.Length != 4) {
                         Console.WriteLine("Badly formatted IP");
+                        array = null;
                     }
                     else {
                         for(int i = 0; i < 4; i++) {
@@ -548,8 +549,9 @@ namespace Gui {
                     array = new byte[6];
                     stringArray = text.Split(new string[] { ":" }, StringSplitOptions.RemoveEmptyEntries);
                     if(stringArray.Length != 6) {
-                        // As with the IP address, a malformed MAC is written as all zeros.
+                        // As with the IP address, a malformed MAC is not written.
                         Console.WriteLine("Badly formatted MAC");
+                        array = null;
                     }
                     else {
                         for(int i = 0; i < 6; i++) {

@@ -110,6 +110,8 @@ namespace Edith.Tests
             Edit(() => Find<ComboBox>(Get<Control>("eventGroupRemapControl"), "comboBoxEventGroupFrom").SelectedIndex = 1, Record("EventGroupRemappingBaseAddress", 0), 2);
             Edit(() => Find<TextBox>(ssm, "textBoxRawBytes").Text = string.Join(" ", Enumerable.Repeat("A5", 60)), Record("SSMBaseAddress", 0), Enumerable.Repeat((byte)0xA5, 60).ToArray());
 
+            byte[] subnet = editor.GetCurrentConfig(false).ReadConfig(At("textBoxDSP_Static_IP_Subnet"), 4);
+            Get<TextBox>("textBoxDSP_Static_IP_Subnet").Text = "255.255.0";
             foreach (var (edit, _, _) in edits)
                 edit();
             ConfigFile changes = editor.GetCurrentConfig(true);
@@ -124,6 +126,8 @@ namespace Edith.Tests
             Assert.Equal(new byte[] { 0xFF, 0xFF }, changes.ReadConfig(At("textBoxTempGHLLimit"), 2));
             Assert.Equal(new byte[] { 0x01, 0xE0 }, all.ReadConfig(At("textBoxTempGHLLimit"), 2));
             Assert.Equal(new byte[] { 0xFF }, changes.ReadConfig(At("numericUpDownSIP_Dialout_ConnectionAttempts_1"), 1));
+            // An address with a part missing is not written.
+            Assert.Equal(subnet, all.ReadConfig(At("textBoxDSP_Static_IP_Subnet"), 4));
         }
 
         [UiFact]
