@@ -35,5 +35,5 @@ pids+=($!)
 echo $! >"$dir/carephone.pid"
 echo "Care phone port (give it to Edith): $dir/carephone-host"
 echo "Start Edith with the tty shim:"
-echo "  cd $root/002_Gui/bin/Debug/net48 && LD_PRELOAD=$shim MONO_IOMAP=all mono Edith.exe"
+echo "  cd $root/Gui/bin/Debug/net48 && LD_PRELOAD=$shim MONO_IOMAP=all mono Edith.exe"
 wait "${pids[1]}"

@@ -1,6 +1,6 @@
 // Stands in for a care phone on a serial line (the real device cannot be had here): a 32 KB
 // EEPROM that answers the PELLADEX commands the host program uses, with the framing, checksum
-// and encryption rules of 001_Communication/src/PELLADEX/Communication.cs.
+// and encryption rules of Communication/src/PELLADEX/Communication.cs.
 // Usage: mono CarePhone.exe <serial device> [eeprom image] [--save <file>]
 // The device is a pty in raw mode (stubs/carephone.sh sets it up with socat and stty).
 using System;
