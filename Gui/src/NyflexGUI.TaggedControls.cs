@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 /**
 * The GUI code-behind is split up into a number of cs files, - each taking care of a section of the GUI code-behind codes.
-* This NyflexGUI.extendAddControlsToTagFcn.cs file is where various controls, found in the various GUI pages, are "attached" to the AddControlsToList() function to allow the control to be "tracked" and their values be stored and used from within the code.
+* This NyflexGUI.TaggedControls.cs file is where various controls, found in the various GUI pages, are "attached" to the AddControlsToList() function to allow the control to be "tracked" and their values be stored and used from within the code.
 * The code needs to be updated when new controls are added. Since it is separated by topic, it is fairly easy to understand what part of the GUI code-behind need to be managed.
 */
 namespace Gui
