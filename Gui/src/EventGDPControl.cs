@@ -99,11 +99,11 @@ namespace Gui
         public byte[] GetEGDPConfig(uint baseaddress)
         {
             byte[] buf = new byte[memByteSize];
-            foreach(EventGDP egdbp in eventGDPlist)
+            foreach(EventGDP eventGdp in eventGDPlist)
             {
-                if(egdbp.eepromAdress == baseaddress)
+                if(eventGdp.eepromAdress == baseaddress)
                 {
-                    buf = egdbp.data;
+                    buf = eventGdp.data;
                     break;
                 }
             }
@@ -208,11 +208,11 @@ namespace Gui
         {
             byte[] buf;
             buf = new byte[memByteSize];
-            foreach(EventGDP egdbp in eventGDPlist)
+            foreach(EventGDP eventGdp in eventGDPlist)
             {
-                if(egdbp.eepromAdress == baseaddress)
+                if(eventGdp.eepromAdress == baseaddress)
                 {
-                    buf = egdbp.data;
+                    buf = eventGdp.data;
                     break;
                 }
             }

@@ -89,8 +89,8 @@ namespace Gui
             Gui.Helpers.Item[] baseaddresslist = mapFile.GetItemSet("EventGroupRemappingBaseAddress");
             Gui.Helpers.Item[] eventgrouplist = mapFile.GetItemSet("eventGroups");
             Gui.Helpers.Item[] remapisidlist = mapFile.GetItemSet("ISIDEGR");
-            Gui.Helpers.Item[] rpmsenstsclist = mapFile.GetItemSet("TSCNames");
-            Gui.Helpers.Item[] rpmsensortmclist = mapFile.GetItemSet("TMCNames");
+            Gui.Helpers.Item[] tscNames = mapFile.GetItemSet("TSCNames");
+            Gui.Helpers.Item[] tmcNames = mapFile.GetItemSet("TMCNames");
 
             egremaplist.Clear();
 
@@ -112,17 +112,17 @@ namespace Gui
 
 
 
-            foreach (Gui.Helpers.Item biteer in baseaddresslist)
+            foreach (Gui.Helpers.Item baseAddressItem in baseaddresslist)
             {
                 EventGroupRemap eg = new EventGroupRemap();
 
-                eg.eepromAdress = (uint)biteer.Value;
+                eg.eepromAdress = (uint)baseAddressItem.Value;
                 // Uses cf, so LoadConfig has to assign it before this runs.
                 eg.data = cf.ReadConfig(eg.eepromAdress, memByteSize);
 
 
                 egremaplist.Add(eg);
-                comboBoxEventGroupRemapNumber.Items.Add(biteer);
+                comboBoxEventGroupRemapNumber.Items.Add(baseAddressItem);
             }
             foreach (Gui.Helpers.Item e0 in eventgrouplist)
             {
@@ -134,11 +134,11 @@ namespace Gui
                 comboBoxEGRemapisid.Items.Add(e1);
             }
           
-            foreach (Gui.Helpers.Item e2 in rpmsensortmclist)
+            foreach (Gui.Helpers.Item e2 in tmcNames)
             {
                 comboBoxTMC.Items.Add(e2);
             }
-            foreach (Gui.Helpers.Item e3 in rpmsenstsclist)
+            foreach (Gui.Helpers.Item e3 in tscNames)
             {
                 comboBoxTSC.Items.Add(e3);
             }
@@ -168,35 +168,35 @@ namespace Gui
             // Unset bytes stay 0xff: bytes 4 to 7 always, and byte 0 to 3 when its box has no
             // selection. The TSC box feeds byte 3, as the TMC box is kept on the same index by
             // the mirroring handlers, except when the TMC index lies past the end of the TSC list.
-            Byte[] functionlvalue = Enumerable.Repeat((byte)0xff, memByteSize).ToArray();
+            Byte[] remapBytes = Enumerable.Repeat((byte)0xff, memByteSize).ToArray();
 
-            Gui.Helpers.Item biteritem = (Gui.Helpers.Item)comboBoxEventGroupFrom.SelectedItem;
-            if (biteritem != null)
+            Gui.Helpers.Item selectedItem = (Gui.Helpers.Item)comboBoxEventGroupFrom.SelectedItem;
+            if (selectedItem != null)
             {
-                functionlvalue[0] = (byte)biteritem.Value;
+                remapBytes[0] = (byte)selectedItem.Value;
             }
-            biteritem = (Gui.Helpers.Item)comboBoxEventGroupTo.SelectedItem;
-            if (biteritem != null)
+            selectedItem = (Gui.Helpers.Item)comboBoxEventGroupTo.SelectedItem;
+            if (selectedItem != null)
             {
-                functionlvalue[1] = (byte)biteritem.Value;
+                remapBytes[1] = (byte)selectedItem.Value;
             }
-            biteritem = (Gui.Helpers.Item)comboBoxEGRemapisid.SelectedItem;
-            if (biteritem != null)
+            selectedItem = (Gui.Helpers.Item)comboBoxEGRemapisid.SelectedItem;
+            if (selectedItem != null)
             {
-                functionlvalue[2] = (byte)biteritem.Value;
+                remapBytes[2] = (byte)selectedItem.Value;
             }
-            biteritem = (Gui.Helpers.Item)comboBoxTSC.SelectedItem;
+            selectedItem = (Gui.Helpers.Item)comboBoxTSC.SelectedItem;
             if (comboBoxTMC.SelectedIndex >= comboBoxTSC.Items.Count)
             {
-                biteritem = (Gui.Helpers.Item)comboBoxTMC.SelectedItem;
+                selectedItem = (Gui.Helpers.Item)comboBoxTMC.SelectedItem;
             }
-            if (biteritem != null)
+            if (selectedItem != null)
             {
-                functionlvalue[3] = (byte)biteritem.Value;
+                remapBytes[3] = (byte)selectedItem.Value;
             }
 
 
-            return functionlvalue;
+            return remapBytes;
 
         }
         private void setGUIconfigBytes(UInt32 baseaddress)

@@ -167,11 +167,11 @@ namespace Gui {
 
             SetStatus(translator.GetStringForKey("ReadingConfigData"));
             //get the size of the eeprom
-            InfoRequestResponse myReqExec = pelladex.InfoRequest(InfoRequestType.EEPROMInfo);
+            InfoRequestResponse eepromInfo = pelladex.InfoRequest(InfoRequestType.EEPROMInfo);
             // Any other response type means the size is unknown, so nothing is read and the dialog
             // is not closed with OK.
-            if (myReqExec is InfoRequestResponseEEPROM) {
-                eepromSize = ((InfoRequestResponseEEPROM)myReqExec).size;
+            if (eepromInfo is InfoRequestResponseEEPROM) {
+                eepromSize = ((InfoRequestResponseEEPROM)eepromInfo).size;
             }
             else {
                 success = false;
@@ -179,7 +179,7 @@ namespace Gui {
 
 
             // create an array containing of 0xff
-            byte[] tedata = Enumerable.Repeat((byte)0xFF, (int)eepromSize).ToArray();
+            byte[] image = Enumerable.Repeat((byte)0xFF, (int)eepromSize).ToArray();
                 
 
             if (success) {
@@ -230,13 +230,13 @@ namespace Gui {
                     Invoke((EventHandler)delegate {
                         labelSpeedinfo.Text = speedinfo;
                     });
-                    Array.Copy(confirmationReceived.Data, 0, tedata, address, blockSize);
+                    Array.Copy(confirmationReceived.Data, 0, image, address, blockSize);
                     address += blockSize;
                     
                 }
             }
             if (success) {
-                data = tedata;
+                data = image;
                 Invoke((ThreadStart)CloseWithOK);
             }
         }

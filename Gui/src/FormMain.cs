@@ -37,10 +37,10 @@ namespace Gui
             string[] strResults = str.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             foreach (var item in strResults)
             {
-                string[] ss = item.Split(new char[] { ',' });
-                if (int.TryParse(ss[0].Trim(), out units_id))
+                string[] columns = item.Split(new char[] { ',' });
+                if (int.TryParse(columns[0].Trim(), out units_id))
                 {
-                    string dateAdded = ss.Length > 26 ? ss[26].Trim() : "Date not found";
+                    string dateAdded = columns.Length > 26 ? columns[26].Trim() : "Date not found";
                     units.Add(new cbxItem() { Value = units_id, Description = $"{units_id} - {dateAdded}" });
                     nFoundUnitsOnDms++;
                 }
@@ -202,11 +202,11 @@ namespace Gui
             textBoxDMPstatResult.Text += printTimeElapsed(allButtonPressTime, "Total time:  ");
             scrollDownDMPstatResult();
         }
-        private string printTimeElapsed(DateTime startTime, string strTextoutpout)
+        private string printTimeElapsed(DateTime startTime, string label)
         {
             var elapsed = (DateTime.Now - startTime);
             string formattedTime = elapsed.ToString(@"hh\:mm\:ss\.fff");
-            return strTextoutpout + ": " + formattedTime + Environment.NewLine;
+            return label + ": " + formattedTime + Environment.NewLine;
         }
 
         private void buttonSerialNext_Click(object sender, EventArgs e)
@@ -345,15 +345,15 @@ namespace Gui
         private void PopulateListView()
         {
             lvControls.Items.Clear(); // Clear existing entries
-            int nTotomControls = 0;
+            int controlCount = 0;
             foreach (var controlInfo in guiControls.getallControls())
             {
-                nTotomControls++;
+                controlCount++;
                 var item = new ListViewItem(new string[] { controlInfo.Name, controlInfo.E2prom, controlInfo.Type, controlInfo.Searchstring });
                 item.Tag = controlInfo; // Store the ControlInfo object as the Tag of the ListView item
                 lvControls.Items.Add(item);
             }
-            labelSearchStatus.Text = nTotomControls.ToString() + " settings.";
+            labelSearchStatus.Text = controlCount.ToString() + " settings.";
         }
         private void SetupGPTsearch()
         {

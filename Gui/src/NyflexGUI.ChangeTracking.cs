@@ -653,10 +653,10 @@ namespace Gui
                 this.ReadToControl_EventRemapControl(remap, config);
                 return;
             }
-            EventGroupRemapControl event_Group_Remap = c as EventGroupRemapControl;
-            if (event_Group_Remap != null)
+            EventGroupRemapControl groupRemap = c as EventGroupRemapControl;
+            if (groupRemap != null)
             {
-                this.ReadToControl_EventGroupRemapControl(event_Group_Remap, config);
+                this.ReadToControl_EventGroupRemapControl(groupRemap, config);
                 return;
             }
             SSMControl ssm = c as SSMControl;

@@ -477,7 +477,7 @@ namespace Gui {
             string text = control.Text;
             int value;
             string[] stringArray;
-            decimal decimalcalc;
+            decimal scaledTemperature;
             switch(mapping.type) {
                 case MappingType.Phone16:
                 case MappingType.AlarmCode16:
@@ -596,12 +596,12 @@ namespace Gui {
                 case MappingType.Temperature:
                     // Unparsable text leaves zero, so 0 degrees is written. Scaling by 16 turns 25
                     // into 400 and -0.5 into -8.
-                    decimal.TryParse(text, out decimalcalc);
-                    decimalcalc *= 16;
+                    decimal.TryParse(text, out scaledTemperature);
+                    scaledTemperature *= 16;
                     
                     // ToInt16 throws when the scaled value is outside the Int16 range, which is
                     // about -2048 to 2047 degrees.
-                    value = decimal.ToInt16(decimalcalc);
+                    value = decimal.ToInt16(scaledTemperature);
                     if(text.Contains("-"))
                     {
                         // Two's complement in 16 bits: -8 becomes 0xFFF8. The minus check is

@@ -150,7 +150,7 @@ namespace Gui
 
             // If the map has no TSCNames set, the six combo boxes stay empty. Otherwise the same
             // Item instances are shared by all six lists.
-            Item[] ITEM_List = map.GetItemSet("TSCNames");
+            Item[] tscNames = map.GetItemSet("TSCNames");
 
             comboBoxTempGuardActLowTSC.Items.Clear();
             comboBoxTempGuardActHighTSC.Items.Clear();
@@ -159,8 +159,8 @@ namespace Gui
             comboBoxVIPSTSC.Items.Clear();
             comboBoxVIBSTSC.Items.Clear();
 
-            if (ITEM_List != null)
-                foreach (Item item in ITEM_List)
+            if (tscNames != null)
+                foreach (Item item in tscNames)
                 {
                     comboBoxTempGuardActLowTSC.Items.Add(item);
                     comboBoxTempGuardActHighTSC.Items.Add(item);
@@ -393,12 +393,12 @@ namespace Gui
         /// Switches the developer tab and the hidden RTC fields, and passes the mode on to the
         /// child controls.
         /// </summary>
-        public void SetDevMode(bool bThisisON)
+        public void SetDevMode(bool on)
         {
-            eventGDPControl.SetDevMode(bThisisON);
-            radioSensorControl.SetDevMode(bThisisON);
+            eventGDPControl.SetDevMode(on);
+            radioSensorControl.SetDevMode(on);
 
-            if (bThisisON)
+            if (on)
             {
                 // The dev tab is appended, so it appears after the pages that remain at this
                 // point.

@@ -104,21 +104,21 @@ namespace Gui
             // Only alarm redirection and the three sensor types supply general data; every other
             // capability yields 15 zero bytes.
             byte[] genData = new byte[15];
-            foreach (TasspTmcAlarmRedirection tcarq in panelTMCcapability.Controls.OfType<TasspTmcAlarmRedirection>())
+            foreach (TasspTmcAlarmRedirection alarmRedirection in panelTMCcapability.Controls.OfType<TasspTmcAlarmRedirection>())
             {
-                genData = tcarq.getGenData();
+                genData = alarmRedirection.getGenData();
             }
-            foreach (TasspTmcBCCSensor tcbc in panelTMCcapability.Controls.OfType<TasspTmcBCCSensor>())
+            foreach (TasspTmcBCCSensor bccSensor in panelTMCcapability.Controls.OfType<TasspTmcBCCSensor>())
             {
-                genData = tcbc.getGenData();
+                genData = bccSensor.getGenData();
             }
-            foreach (TasspTmcPESensor tcpe in panelTMCcapability.Controls.OfType<TasspTmcPESensor>())
+            foreach (TasspTmcPESensor peSensor in panelTMCcapability.Controls.OfType<TasspTmcPESensor>())
             {
-                genData = tcpe.getGenData();
+                genData = peSensor.getGenData();
             }
-            foreach (TasspTmcTPSSensor tcts in panelTMCcapability.Controls.OfType<TasspTmcTPSSensor>())
+            foreach (TasspTmcTPSSensor tpsSensor in panelTMCcapability.Controls.OfType<TasspTmcTPSSensor>())
             {
-                genData = tcts.getGenData();
+                genData = tpsSensor.getGenData();
             }
             return genData;
         }
@@ -130,21 +130,21 @@ namespace Gui
         {
             // The same 15 bytes are passed whole to whichever capability control is currently
             // loaded; with none of these types loaded, nothing happens.
-            foreach (TasspTmcAlarmRedirection tcarq in panelTMCcapability.Controls.OfType<TasspTmcAlarmRedirection>())
+            foreach (TasspTmcAlarmRedirection alarmRedirection in panelTMCcapability.Controls.OfType<TasspTmcAlarmRedirection>())
             {
-                tcarq.setGenData(genDataBytes);
+                alarmRedirection.setGenData(genDataBytes);
             }
-            foreach (TasspTmcBCCSensor tcbc in panelTMCcapability.Controls.OfType<TasspTmcBCCSensor>())
+            foreach (TasspTmcBCCSensor bccSensor in panelTMCcapability.Controls.OfType<TasspTmcBCCSensor>())
             {
-                tcbc.setGenData(genDataBytes);
+                bccSensor.setGenData(genDataBytes);
             }
-            foreach (TasspTmcPESensor tcpe in panelTMCcapability.Controls.OfType<TasspTmcPESensor>())
+            foreach (TasspTmcPESensor peSensor in panelTMCcapability.Controls.OfType<TasspTmcPESensor>())
             {
-                tcpe.setGenData(genDataBytes);
+                peSensor.setGenData(genDataBytes);
             }
-            foreach (TasspTmcTPSSensor tcts in panelTMCcapability.Controls.OfType<TasspTmcTPSSensor>())
+            foreach (TasspTmcTPSSensor tpsSensor in panelTMCcapability.Controls.OfType<TasspTmcTPSSensor>())
             {
-                tcts.setGenData(genDataBytes);
+                tpsSensor.setGenData(genDataBytes);
             }
         }
 

@@ -148,8 +148,8 @@ namespace Gui
             foreach (TasspTmc c in tmcTasspTMCucs)
             {
                 //Capability byte
-                IEnumerable<TasspTmcCapability> ucCapablity = c.Controls.OfType<TasspTmcCapability>();
-                foreach (TasspTmcCapability cap in ucCapablity)
+                IEnumerable<TasspTmcCapability> ucCapability = c.Controls.OfType<TasspTmcCapability>();
+                foreach (TasspTmcCapability cap in ucCapability)
                 {
                     bytes[0] = cap.getCapabilityByte();
                     // The capability control always supplies 15 bytes, zeros if the loaded
@@ -264,7 +264,7 @@ namespace Gui
         private void DisposeTasspTMC()
         {
             //list that houses all controls to delete
-            List<TasspTmc> ctrol2Remove = new List<TasspTmc>();
+            List<TasspTmc> controlsToRemove = new List<TasspTmc>();
 
             //find all TasspTmc controls to delete
             foreach (Object c in this.Controls.OfType<TasspTmc>())
@@ -272,13 +272,13 @@ namespace Gui
                 // Entries are collected first because disposing removes a control from Controls,
                 // which would break an enumeration running over that collection.
                 if (c is TasspTmc)
-                    ctrol2Remove.Add((TasspTmc)c);
+                    controlsToRemove.Add((TasspTmc)c);
             }
             //find all controls to delete and dispose them
-            foreach (TasspTmc Ct in ctrol2Remove)
+            foreach (TasspTmc tmc in controlsToRemove)
             {
-                Console.WriteLine("Disposing TasspTMCuc:" + Ct.Name + Environment.NewLine);
-                Ct.Dispose();
+                Console.WriteLine("Disposing TasspTMCuc:" + tmc.Name + Environment.NewLine);
+                tmc.Dispose();
             }
         }
         /// <summary>
@@ -427,16 +427,16 @@ namespace Gui
             //add eventhandler to all numericupdown controls
             foreach (Panel pCap in ucNew.Controls.Find("panelTMCcapability", true))
             {
-                foreach (Control cGnod in GetAllnumudControls(pCap))
+                foreach (Control numericUpDown in GetAllnumudControls(pCap))
                 {
-                    ((NumericUpDown)cGnod).ValueChanged += UserInputDetected;
+                    ((NumericUpDown)numericUpDown).ValueChanged += UserInputDetected;
                 }
             }
             foreach (Panel pIsid in ucNew.Controls.Find("panelISID", true))
             {
-                foreach (Control cGnod in GetAllnumudControls(pIsid))
+                foreach (Control numericUpDown in GetAllnumudControls(pIsid))
                 {
-                    ((NumericUpDown)cGnod).ValueChanged += UserInputDetected;
+                    ((NumericUpDown)numericUpDown).ValueChanged += UserInputDetected;
                 }
             }
             //get alarm types
@@ -520,16 +520,16 @@ namespace Gui
                 cap.setGenData(genData);
             }
             //TasspTMCInputEvent located up to 5 times in a TasspTMC control, update gen uc data inidividually
-            int indexTAsspTmcInputEvents = 0;
+            int inputIndex = 0;
             foreach (TasspTmcInputEventSource ies in ucNew.Controls.OfType<TasspTmcInputEventSource>())
             {
-                byte[] iifi = new byte[4];
-                Buffer.BlockCopy(byteTMC, indexTAsspTmcInputEvents * 6 + 3, iifi, 0, 4);
-                ies.setInputDataFilter(iifi);
+                byte[] inputDataFilter = new byte[4];
+                Buffer.BlockCopy(byteTMC, inputIndex * 6 + 3, inputDataFilter, 0, 4);
+                ies.setInputDataFilter(inputDataFilter);
                 // Input source labels are numbered from 1.
-                int iIsid = indexTAsspTmcInputEvents + 1;
+                int iIsid = inputIndex + 1;
                 ies.SetLabel(iIsid.ToString());
-                indexTAsspTmcInputEvents += 1;
+                inputIndex += 1;
             }
         }
         /// <summary>

@@ -16,9 +16,9 @@ namespace Gui.Helpers
             // Each checkbox Tag holds its bit mask as a decimal string, e.g. "4" is checked when
             // data has bit 2 set; controls without a numeric Tag are skipped.
             foreach (Control c in control.Controls)
-                if (c.Tag != null && int.TryParse((string)c.Tag, out var enam) && enam >= 0)
+                if (c.Tag != null && int.TryParse((string)c.Tag, out var mask) && mask >= 0)
                     if (c is CheckBox) 
-                        if ((enam & data) != 0) 
+                        if ((mask & data) != 0) 
                             ((CheckBox)c).Checked=true;
                         else 
                             ((CheckBox)c).Checked=false;
@@ -36,8 +36,8 @@ namespace Gui.Helpers
                 if (c is CheckBox)
                 {
                     var cb = (CheckBox)c;
-                    if (int.TryParse((string)c.Tag, out var enam))
-                        if (cb.Checked) result[0] |= (byte)enam;
+                    if (int.TryParse((string)c.Tag, out var mask))
+                        if (cb.Checked) result[0] |= (byte)mask;
                 }
             return result[0];
         }
