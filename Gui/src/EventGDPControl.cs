@@ -308,8 +308,7 @@ namespace Gui
         /// This must name exactly the handlers wired in InitializeComponent, except
         /// comboBoxEventGroup's, and stay paired with turnOnChangeDetection. A control left out
         /// here fires egdpChanged during loads. A control left out of the other method stops
-        /// reporting edits after the first load. checkBoxG3CancelSource is wired to
-        /// checkBox22_CheckedChanged.
+        /// reporting edits after the first load.
         /// </summary>
         private void turnOffChangeDetection()
         {
@@ -338,7 +337,7 @@ namespace Gui
             this.checkBox19.CheckedChanged -= new System.EventHandler(this.checkBox19_CheckedChanged);
             this.checkBox20.CheckedChanged -= new System.EventHandler(this.checkBox20_CheckedChanged);
             this.checkBox21.CheckedChanged -= new System.EventHandler(this.checkBox21_CheckedChanged);
-            this.checkBoxG3CancelSource.CheckedChanged -= new System.EventHandler(this.checkBox22_CheckedChanged);
+            this.checkBoxG3CancelSource.CheckedChanged -= new System.EventHandler(this.checkBoxG3CancelSource_CheckedChanged);
         }
 
         private void turnOnChangeDetection()
@@ -368,7 +367,7 @@ namespace Gui
             this.checkBox19.CheckedChanged += new System.EventHandler(this.checkBox19_CheckedChanged);
             this.checkBox20.CheckedChanged += new System.EventHandler(this.checkBox20_CheckedChanged);
             this.checkBox21.CheckedChanged += new System.EventHandler(this.checkBox21_CheckedChanged);
-            this.checkBoxG3CancelSource.CheckedChanged += new System.EventHandler(this.checkBox22_CheckedChanged);
+            this.checkBoxG3CancelSource.CheckedChanged += new System.EventHandler(this.checkBoxG3CancelSource_CheckedChanged);
         }
 
         void toggleChkBoxG1()
@@ -538,7 +537,7 @@ namespace Gui
         {
             egdpChanged(e);
         }
-        private void checkBox22_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxG3CancelSource_CheckedChanged(object sender, EventArgs e)
         {
             egdpChanged(e);
         }
@@ -688,7 +687,7 @@ namespace Gui
             this.checkBoxG3CancelSource.Tag = "8";
             this.checkBoxG3CancelSource.Text = "Cancel at source";
             this.checkBoxG3CancelSource.UseVisualStyleBackColor = true;
-            this.checkBoxG3CancelSource.CheckedChanged += new System.EventHandler(this.checkBox22_CheckedChanged);
+            this.checkBoxG3CancelSource.CheckedChanged += new System.EventHandler(this.checkBoxG3CancelSource_CheckedChanged);
             // 
             // checkBox21
             // 

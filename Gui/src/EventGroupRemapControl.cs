@@ -229,13 +229,13 @@ namespace Gui
 
         private void turnOffChangeDetection()
         {
-            comboBoxEventGroupFrom.SelectedIndexChanged -= new EventHandler(comboBoxEvent_SelectedIndexChanged);
-            comboBoxEventGroupTo.SelectedIndexChanged -= new EventHandler(comboBoxEventGroup_SelectedIndexChanged);
+            comboBoxEventGroupFrom.SelectedIndexChanged -= new EventHandler(comboBoxEventGroupFrom_SelectedIndexChanged);
+            comboBoxEventGroupTo.SelectedIndexChanged -= new EventHandler(comboBoxEventGroupTo_SelectedIndexChanged);
         }
         private void turnOnChangeDetection()
         {
-            comboBoxEventGroupFrom.SelectedIndexChanged += new EventHandler(comboBoxEvent_SelectedIndexChanged);
-            comboBoxEventGroupTo.SelectedIndexChanged += new EventHandler(comboBoxEventGroup_SelectedIndexChanged);
+            comboBoxEventGroupFrom.SelectedIndexChanged += new EventHandler(comboBoxEventGroupFrom_SelectedIndexChanged);
+            comboBoxEventGroupTo.SelectedIndexChanged += new EventHandler(comboBoxEventGroupTo_SelectedIndexChanged);
         }
         /// <summary>
         /// Does nothing while no slot is selected, which avoids indexing the list with -1.
@@ -257,16 +257,16 @@ namespace Gui
                 ValueChanged(this, e);
             }
         }
-        private void comboBoxEventRemapNumber_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxEventGroupRemapNumber_SelectedIndexChanged(object sender, EventArgs e)
         {
             setGUIconfigBytes(egremaplist[comboBoxEventGroupRemapNumber.SelectedIndex].eepromAdress);
         }
-        private void comboBoxEvent_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxEventGroupFrom_SelectedIndexChanged(object sender, EventArgs e)
         {
             eventRemappingChanged(e);
 
         }
-        private void comboBoxEventGroup_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxEventGroupTo_SelectedIndexChanged(object sender, EventArgs e)
         {
             eventRemappingChanged(e);
 
@@ -388,7 +388,7 @@ namespace Gui
             this.comboBoxEventGroupRemapNumber.Name = "comboBoxEventGroupRemapNumber";
             this.comboBoxEventGroupRemapNumber.Size = new System.Drawing.Size(166, 21);
             this.comboBoxEventGroupRemapNumber.TabIndex = 69;
-            this.comboBoxEventGroupRemapNumber.SelectedIndexChanged += new System.EventHandler(this.comboBoxEventRemapNumber_SelectedIndexChanged);
+            this.comboBoxEventGroupRemapNumber.SelectedIndexChanged += new System.EventHandler(this.comboBoxEventGroupRemapNumber_SelectedIndexChanged);
             // 
             // comboBoxEventGroupFrom
             // 
@@ -398,7 +398,7 @@ namespace Gui
             this.comboBoxEventGroupFrom.Name = "comboBoxEventGroupFrom";
             this.comboBoxEventGroupFrom.Size = new System.Drawing.Size(166, 21);
             this.comboBoxEventGroupFrom.TabIndex = 71;
-            this.comboBoxEventGroupFrom.SelectedIndexChanged += new System.EventHandler(this.comboBoxEvent_SelectedIndexChanged);
+            this.comboBoxEventGroupFrom.SelectedIndexChanged += new System.EventHandler(this.comboBoxEventGroupFrom_SelectedIndexChanged);
             // 
             // labelEventGroupFrom
             // 
@@ -435,7 +435,7 @@ namespace Gui
             this.comboBoxEventGroupTo.Name = "comboBoxEventGroupTo";
             this.comboBoxEventGroupTo.Size = new System.Drawing.Size(166, 21);
             this.comboBoxEventGroupTo.TabIndex = 74;
-            this.comboBoxEventGroupTo.SelectedIndexChanged += new System.EventHandler(this.comboBoxEventGroup_SelectedIndexChanged);
+            this.comboBoxEventGroupTo.SelectedIndexChanged += new System.EventHandler(this.comboBoxEventGroupTo_SelectedIndexChanged);
             // 
             // groupBox1
             // 

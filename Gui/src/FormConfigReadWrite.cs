@@ -212,10 +212,10 @@ namespace Gui {
                     if (blockSize > (bytesToSend - address)) {
                         blockSize = (uint)bytesToSend - address;
                     }
-                    ConfigReadResponse confirmationReceived = pelladex.ConfigRead(true, address, (byte)blockSize);
+                    ConfigReadResponse readResponse = pelladex.ConfigRead(true, address, (byte)blockSize);
                     // A reply that is missing, failed or shorter than the requested block ends the
                     // read; the dialog then stays open with no OK result.
-                    if (confirmationReceived == null || confirmationReceived.Data == null || confirmationReceived.errorCode != 0 || confirmationReceived.Data.Length != blockSize) {
+                    if (readResponse == null || readResponse.Data == null || readResponse.errorCode != 0 || readResponse.Data.Length != blockSize) {
                         success = false;
                         break;
                     }
@@ -230,7 +230,7 @@ namespace Gui {
                     Invoke((EventHandler)delegate {
                         labelSpeedinfo.Text = speedinfo;
                     });
-                    Array.Copy(confirmationReceived.Data, 0, image, address, blockSize);
+                    Array.Copy(readResponse.Data, 0, image, address, blockSize);
                     address += blockSize;
                     
                 }
@@ -256,7 +256,7 @@ namespace Gui {
         /// Returns the index of the last byte that is not 0xFF, or -1 when the array is empty or
         /// entirely 0xFF.
         /// </summary>
-        private int findfirstNonFFaddress(byte[] data){
+        private int findLastNonFFaddress(byte[] data){
             int i = data.Length - 1;
             while (i >= 0 && data[i] == 0xff){
                 i--;
@@ -294,22 +294,22 @@ namespace Gui {
                             FFCalculationResponse firstNonFFcalc = pelladex.FFCalculation(true, (uint)(data.Length), (uint)data.Length);
 
 
-                            //find out the firstnotff where the data is reduced
-                            int firstNotFF = findfirstNonFFaddress(data);
+                            //find out the lastNotFF where the data is reduced
+                            int lastNotFF = findLastNonFFaddress(data);
 
                             // A block that is all 0xFF is written up to the device's last non-0xFF
                             // address, so the device's old data is overwritten with 0xFF.
-                            if (firstNotFF == -1){ //there is no non FF data
+                            if (lastNotFF == -1){ //there is no non FF data
                                 bytesToSend = firstNonFFcalc.firstNonFFaddress + 1;
                             }
                             else {
-                                uint firstNotFFbyte = (uint)firstNotFF;
+                                uint lastNotFFbyte = (uint)lastNotFF;
 
 
                                 // Takes the larger of the device's and the file's last non-0xFF
                                 // address, so neither side's trailing data is cut off, then adds
                                 // one to get a byte count.
-                                bytesToSend = (firstNonFFcalc.firstNonFFaddress > firstNotFFbyte) ? firstNonFFcalc.firstNonFFaddress : firstNotFFbyte;
+                                bytesToSend = (firstNonFFcalc.firstNonFFaddress > lastNotFFbyte) ? firstNonFFcalc.firstNonFFaddress : lastNotFFbyte;
                                 bytesToSend += 1;
                             }
 

@@ -49,7 +49,7 @@ namespace Gui
             // The editor brings thousands of settings; without BeginUpdate the list redraws on
             // every item added.
             lvControls.BeginUpdate();
-            SetupGPTsearch();
+            SetupSettingsSearch();
             lvControls.EndUpdate();
         }
 

@@ -355,7 +355,7 @@ namespace Gui
             }
             labelSearchStatus.Text = controlCount.ToString() + " settings.";
         }
-        private void SetupGPTsearch()
+        private void SetupSettingsSearch()
         {
             guiControls.GenerateControlList(tabControl);
             guiControls.FixList();

@@ -99,7 +99,7 @@ namespace Gui
             comboBoxTarget.Items.Clear();
             comboBoxTarget.Items.AddRange(AppConfig.CarePhones);
             // Needs at least three entries in AppConfig.CarePhones. Index 2 must match the index
-            // that comboBoxDest_SelectedIndexChanged restores.
+            // that comboBoxTarget_SelectedIndexChanged restores.
             comboBoxTarget.SelectedIndex = 2; // select default
         }
 
@@ -132,7 +132,7 @@ namespace Gui
         /// </summary>
         /// <param name="sender">Caller of an event.</param>
         /// <param name="e">Event args.</param>
-        private void comboBoxDest_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxTarget_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Any selection change is forced back to index 2, so the target model stays fixed.
             // LoadConfigFromTarget therefore always reads the template of the item at index 2.
@@ -269,7 +269,7 @@ namespace Gui
         /// </summary>
         /// <param name="sender">Caller of an event.</param>
         /// <param name="e">Event args.</param>
-        private void buttonDestSelectFile_Click(object sender, EventArgs e)
+        private void buttonOutputSaveFileAs_Click(object sender, EventArgs e)
         {
             // Get dir of current CarePhone
             CarePhone cp = (CarePhone)comboBoxTarget.SelectedItem;
@@ -537,7 +537,7 @@ namespace Gui
             this.buttonOutputSaveFileAs.TabIndex = 16;
             this.buttonOutputSaveFileAs.Text = "Save file as...";
             this.buttonOutputSaveFileAs.UseVisualStyleBackColor = true;
-            this.buttonOutputSaveFileAs.Click += new System.EventHandler(this.buttonDestSelectFile_Click);
+            this.buttonOutputSaveFileAs.Click += new System.EventHandler(this.buttonOutputSaveFileAs_Click);
             // 
             // radioButtonOutputFile
             // 
@@ -578,7 +578,7 @@ namespace Gui
             this.comboBoxTarget.Name = "comboBoxTarget";
             this.comboBoxTarget.Size = new System.Drawing.Size(249, 21);
             this.comboBoxTarget.TabIndex = 15;
-            this.comboBoxTarget.SelectedIndexChanged += new System.EventHandler(this.comboBoxDest_SelectedIndexChanged);
+            this.comboBoxTarget.SelectedIndexChanged += new System.EventHandler(this.comboBoxTarget_SelectedIndexChanged);
             // 
             // openFileDialog
             // 

@@ -64,7 +64,7 @@ namespace Gui
             this.checkBoxAnyTriggerType.TabIndex = 38;
             this.checkBoxAnyTriggerType.Text = "Any type";
             this.checkBoxAnyTriggerType.UseVisualStyleBackColor = true;
-            this.checkBoxAnyTriggerType.CheckedChanged += new System.EventHandler(this.checkBoxAnySensorType_CheckedChanged);
+            this.checkBoxAnyTriggerType.CheckedChanged += new System.EventHandler(this.checkBoxAnyTriggerType_CheckedChanged);
             // 
             // labelRadioTriggerType
             // 

@@ -118,7 +118,7 @@ namespace Gui
             Gui.Helpers.Parsing.CheckChanged(checkBoxAnyPosition, numudRadioPosition);
         }
 
-        private void checkBoxAnySensorType_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxAnyTriggerType_CheckedChanged(object sender, EventArgs e)
         {
             Gui.Helpers.Parsing.CheckChangedCBX(checkBoxAnyTriggerType, cbxTriggerType);
         }

@@ -325,7 +325,7 @@ namespace Gui
 			this.tabControlRoot.SelectedIndex = 0;
 			this.tabControlRoot.Size = new System.Drawing.Size(2031, 1554);
 			this.tabControlRoot.TabIndex = 0;
-			this.tabControlRoot.Selecting += new System.Windows.Forms.TabControlCancelEventHandler(this.tabControl_Selecting);
+			this.tabControlRoot.Selecting += new System.Windows.Forms.TabControlCancelEventHandler(this.tabControlRoot_Selecting);
 			this.tabControlRoot.Click += new System.EventHandler(this.tabControlRoot_Click);
 			// 
 			// tabPageCommon

@@ -242,7 +242,7 @@ namespace Gui
         /// not asked for again while the control exists. Cancelling the dialog cancels the tab
         /// change.
         /// </summary>
-        private void tabControl_Selecting(object sender, TabControlCancelEventArgs e)
+        private void tabControlRoot_Selecting(object sender, TabControlCancelEventArgs e)
         {
             // The Common tab never asks for a password.
             if (tabControlRoot.SelectedTab != tabPageCommon)

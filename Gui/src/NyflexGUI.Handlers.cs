@@ -13,12 +13,12 @@ namespace Gui
         /// pages) of the editor with the translator, keyed by control Name. The composite editors
         /// are not entered: they are separate controls whose child names repeat.
         /// </summary>
-        private void AddControllsToTranslater()
+        private void AddControlsToTranslator()
         {
-            AddControlsToTranslater(this.Controls, new HashSet<string>());
+            AddControlsToTranslator(this.Controls, new HashSet<string>());
         }
 
-        private void AddControlsToTranslater(Control.ControlCollection controls, HashSet<string> names)
+        private void AddControlsToTranslator(Control.ControlCollection controls, HashSet<string> names)
         {
             foreach (Control c in controls)
             {
@@ -27,7 +27,7 @@ namespace Gui
                     translator.AddControl(c);
 
                 if (!(c is UserControl))
-                    AddControlsToTranslater(c.Controls, names);
+                    AddControlsToTranslator(c.Controls, names);
             }
         }
 

@@ -49,7 +49,7 @@ namespace Gui
                 translator = new Translator(this.Name, carePhone.Folder);
                 translator.LoadMapStrings();
             }
-            AddControllsToTranslater();
+            AddControlsToTranslator();
             translator.LoadControls();
             //Note: We put ContextMenuRead&WriteToCarePhone strings here because it changes through the NyflexGUIs' lifetime.
             translator.SetString("ContextMenuReadFromCarePhone", "Read from care phone");

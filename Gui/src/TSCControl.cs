@@ -31,8 +31,8 @@ namespace Gui {
         /// </summary>
         /// <param name="mapFile"></param>
         public void InitControl(MapFile mapFile) {
-            Item[] timeSchedMap = mapFile.GetItemSet("weekdays");
-            Item[] tscAdress = mapFile.GetItemSet("TSCBaseAddress");
+            Item[] weekdays = mapFile.GetItemSet("weekdays");
+            Item[] tscAddresses = mapFile.GetItemSet("TSCBaseAddress");
 
             // init
             comboBoxIntStartWkday.Items.Clear();
@@ -43,7 +43,7 @@ namespace Gui {
             //////////////////////////////////////////////
             // init the tscList to hold data info
             //
-            foreach (Item tscItem in tscAdress) {
+            foreach (Item tscItem in tscAddresses) {
                 TSC t = new TSC();
                 t.eepromAdress = (uint)tscItem.Value;
                 // Reads from cf, so LoadConfig must assign cf before this runs.
@@ -73,11 +73,11 @@ namespace Gui {
 
             // The weekday combos are filled before the list selection below, because selecting an
             // entry loads its weekday indices into these combos.
-            foreach (Item item in timeSchedMap) {
+            foreach (Item item in weekdays) {
                 comboBoxIntStartWkday.Items.Add(item);
                 comboBoxIntStopWkday.Items.Add(item);
             }
-            foreach (Item item in tscAdress) {
+            foreach (Item item in tscAddresses) {
                 String displayString = "";
                 displayString = tscString(item);
                 Item newItem = new Item(item.Name, item.Value.ToString(), item.TextId);
@@ -155,15 +155,15 @@ namespace Gui {
         /// <summary>
         /// tsc2string
         /// </summary>
-        /// <param name="initlevel"></param>
+        /// <param name="index"></param>
         /// <returns></returns>
-        String tsc2string(int initlevel) {
+        String tsc2string(int index) {
             String displayString = "";
             Byte[] data;
             // Passing -1 formats the schedule currently selected in the list. If nothing is
             // selected, an empty string is returned.
-            if (initlevel > -1) {
-                data = tscList[initlevel].data;
+            if (index > -1) {
+                data = tscList[index].data;
             } else {
                 if (listBoxInfo.SelectedIndex == -1) {
                     return displayString;
@@ -233,19 +233,19 @@ namespace Gui {
 
         }
         String tscString(Item item) {
-            String TSCitem = item.Name.ToString();
-            if (TSCitem.Length == 1) {
-                TSCitem = item.Name.PadLeft(2);
+            String infoString = item.Name.ToString();
+            if (infoString.Length == 1) {
+                infoString = item.Name.PadLeft(2);
             }
             // The first two characters of the name give the 1-based schedule number. A
             // one-character name is left-padded first, so "3" becomes " 3", which parses as 3 and
             // selects tscList[2].
-            int level = int.Parse(TSCitem.Substring(0, 2));
+            int level = int.Parse(infoString.Substring(0, 2));
             string displayString = tsc2string(level - 1);
             string value = tscList[level - 1].name;
-            TSCitem = level.ToString("00") + " " + value + "  ";
-            TSCitem += displayString;
-            return TSCitem;
+            infoString = level.ToString("00") + " " + value + "  ";
+            infoString += displayString;
+            return infoString;
         }
         /// <param name="baseaddress">TSC address</param>
         void loadTSC2GUI(uint baseaddress) {

@@ -137,13 +137,13 @@ namespace Gui
         /// An index of -1 or less means the block shown in the list box. With nothing selected it
         /// returns an empty string.
         /// </summary>
-        string tcc2string(int initlevel)
+        string tcc2string(int index)
         {
             string returnString = "";
             byte[] tccbytes;
-            if (initlevel > -1)
+            if (index > -1)
             {
-                tccbytes = tccList[initlevel].data;
+                tccbytes = tccList[index].data;
             }
             else
             {
@@ -255,11 +255,11 @@ namespace Gui
         {
             byte[] tcc = null;
 
-            foreach (var tmc in tccList)
+            foreach (var tccEntry in tccList)
             {
-                if (tmc.eepromAdress == baseaddress)
+                if (tccEntry.eepromAdress == baseaddress)
                 {
-                    tcc = tmc.data;
+                    tcc = tccEntry.data;
                     break;
                 }
             }

@@ -307,7 +307,7 @@ namespace Gui
             TasspTmc ucNew = new TasspTmc();
             ucNew.Name = "Dynamic TasspTMC uc";
             //get input events from mapfile
-            Item[] itemPTE = mf.GetItemSet("IEVENT");
+            Item[] itemsInputEvents = mf.GetItemSet("IEVENT");
             //get isids from mapfile
             Item[] itemIsid = mf.GetItemSet("ISID");
             //get capabiltiies
@@ -345,7 +345,7 @@ namespace Gui
                 int iIndex = -1;
                 s.Items.Clear();
                 //find saved ievent in items and select correct item of combobox
-                foreach (Item i in itemPTE)
+                foreach (Item i in itemsInputEvents)
                 {
                     //if tmc has saved this event select it
                     if (i.Value == (int)byteTMC[itemindex * 6 + 1])
@@ -527,8 +527,8 @@ namespace Gui
                 Buffer.BlockCopy(byteTMC, inputIndex * 6 + 3, inputDataFilter, 0, 4);
                 ies.setInputDataFilter(inputDataFilter);
                 // Input source labels are numbered from 1.
-                int iIsid = inputIndex + 1;
-                ies.SetLabel(iIsid.ToString());
+                int inputNumber = inputIndex + 1;
+                ies.SetLabel(inputNumber.ToString());
                 inputIndex += 1;
             }
         }

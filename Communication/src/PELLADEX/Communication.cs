@@ -686,12 +686,12 @@ namespace Communication.PELLADEX
       }
 
       // Create a new data array including everything excluding the checksum itself
-      byte[] sentResponse = new byte [decodedBytes.Length - checksum.Length];
-      Array.Copy(decodedBytes, sentResponse, sentResponse.Length);
+      byte[] receivedFrame = new byte [decodedBytes.Length - checksum.Length];
+      Array.Copy(decodedBytes, receivedFrame, receivedFrame.Length);
 
       lock (messageQueue)
       {
-        messageQueue.Enqueue(sentResponse);
+        messageQueue.Enqueue(receivedFrame);
         Monitor.Pulse(messageQueue);
       }
     }

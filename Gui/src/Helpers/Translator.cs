@@ -365,10 +365,10 @@ namespace Gui.Helpers
             // take a look at the base resource
             if (Thread.CurrentThread.CurrentUICulture.Name != "en")
             {
-                var form = languagePath + "en" + @"\" + formResources;
-                if (File.Exists(form))
+                var baseFormResources = languagePath + "en" + @"\" + formResources;
+                if (File.Exists(baseFormResources))
                 {
-                    baseResources = new ResourceSet(form);
+                    baseResources = new ResourceSet(baseFormResources);
                 }
             }
         }
