@@ -172,7 +172,6 @@ namespace Gui
         /// </summary>
         public bool LoadConfig(ConfigFile cnf, MapFile map)
         {
-            cf = new ConfigFile();
             cf = (ConfigFile)cnf.Clone();         
             InitControl(map);            
             return true;
@@ -289,13 +288,10 @@ namespace Gui
                 msg += "EGDPlist[" + i + "]: " + BitConverter.ToString(eventGDPlist[i].data) + System.Environment.NewLine;
             }
 
-            Item selected = new Item("", "", "");
-
-            byte[] buf = new byte[1];
+            Item selected;
             for (int i = 0; i < 5 && i < comboBoxEventGroup.Items.Count; i++)
             {
                 selected = (Item)comboBoxEventGroup.Items[i];
-                buf = BitConverter.GetBytes(selected.Value);
                 msg += "combo[" + i + "]: " + selected.Name + " " + selected.Value + Environment.NewLine;
             }
 

@@ -152,7 +152,6 @@ namespace Gui
         }
         public Boolean LoadConfig(Gui.FileHandling.ConfigFile cnf, Gui.FileHandling.MapFile map)
         {
-            cf = new Gui.FileHandling.ConfigFile();
             // Works on a clone so edits made here never reach the caller's ConfigFile until read
             // back through GetRemapConfig.
             cf = (Gui.FileHandling.ConfigFile)cnf.Clone();

@@ -25,7 +25,7 @@ namespace Gui
         /// </summary>
         public byte[] GetRemapConfig(uint baseaddress)
         {
-            byte[] data = new byte[0x02];
+            byte[] data = new byte[memByteSize];
             foreach (EventRemap e in remaplist)
             {
                 if (e.eepromAdress == baseaddress)
@@ -86,7 +86,6 @@ namespace Gui
         {
             // Works on a clone, so edits made here stay in this control's copy and do not touch
             // the caller's ConfigFile.
-            cf = new ConfigFile();
             cf = (ConfigFile)cnf.Clone();
             InitControl(map);
             return true;
@@ -98,7 +97,7 @@ namespace Gui
         /// </summary>
         private byte[] getGUIconfigBytes()
         {
-            byte[] data = Enumerable.Repeat((byte)0xFF, 2).ToArray();
+            byte[] data = Enumerable.Repeat((byte)0xFF, memByteSize).ToArray();
             Item i = (Item)comboBoxEvent.SelectedItem;
             if (i != null)
                 data[0] = (byte)i.Value;
@@ -114,7 +113,7 @@ namespace Gui
         /// </summary>
         private void setGUIconfigBytes(uint baseaddress)
         {
-            byte[] data = new byte[2];
+            byte[] data = new byte[memByteSize];
             foreach (EventRemap e in remaplist)
             {
                 if (e.eepromAdress == baseaddress)
@@ -124,8 +123,8 @@ namespace Gui
                 }
             }
             turnOffChangeDetection();
-            Ux.setComboBox((byte)data[0], comboBoxEvent);
-            Ux.setComboBox((byte)data[1], comboBoxEventGroup);
+            Ux.setComboBox(data[0], comboBoxEvent);
+            Ux.setComboBox(data[1], comboBoxEventGroup);
             turnOnChangeDetection();
         }
         private void turnOffChangeDetection()

@@ -166,7 +166,7 @@ namespace Gui
                 // and logged, and the name is still judged only by the return expression below.
                 // Other exceptions from GetFullPath, such as ArgumentException, propagate to the
                 // caller.
-                var fullPath = Path.GetFullPath(filename);
+                Path.GetFullPath(filename);
             }
             catch (PathTooLongException)
             {

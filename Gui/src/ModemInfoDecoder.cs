@@ -147,7 +147,7 @@ public class ModemInfoDecoder
                 $"{the32kbDataArray[EE_CM_SW_A_Version_H]}." +
                 $"{swAVersionM}-" +
                 $"{the32kbDataArray[EE_CM_SW_A_Version_L]}." +
-                $"{the32kbDataArray[483]}"; // EE_CM_SW_A_Version_L + 1
+                $"{the32kbDataArray[EE_CM_SW_A_Version_L + 1]}";
 
             // Extract EInfo if available
             byte[] eInfoBytes = new byte[6];
@@ -278,7 +278,7 @@ public class ModemInfoDecoder
 
         // Fills offsets 0..378, everything before the modem type byte, with 0xFF. Bytes at or
         // after 379 that the input does not cover stay 0.
-        for (int i = 0; i <= 378; i++)
+        for (int i = 0; i < EE_MODEM_TYPE; i++)
         {
             the32kbDataArray[i] = 255;
         }

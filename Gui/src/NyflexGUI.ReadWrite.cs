@@ -665,52 +665,42 @@ namespace Gui {
         }
 
         private Block WriteFromControl_TasspTccControl(TasspTccControl control, uint baseAddress) {
-            // The new array is replaced by the control's result immediately, so the block length
-            // is whatever the control returns.
-            byte[] array = new byte[6];
-            array = control.GetTccConfig(baseAddress);
+            byte[] array = control.GetTccConfig(baseAddress);
             return new Block(baseAddress, array);
         }
 
         private Block WriteFromControl_TscControl(TSCControl control, uint baseAddress) {
-            byte[] array = new byte[6];
-            array = control.GetTscConfig(baseAddress);
+            byte[] array = control.GetTscConfig(baseAddress);
             return new Block(baseAddress, array);
         }
 
         private Block WriteFromControl_TasspTmcControl(TasspTmcControl control, uint baseAddress) {
-            byte[] array = new byte[47];
-            array = control.GetTmcConfig(baseAddress);
+            byte[] array = control.GetTmcConfig(baseAddress);
             return new Block(baseAddress, array);
         }
 
         private Block WriteFromControl_EGDPControl(EventGDPControl control, uint baseAddress) {
-            byte[] array = new byte[14];
-            array = control.GetEGDPConfig(baseAddress);
+            byte[] array = control.GetEGDPConfig(baseAddress);
             return new Block(baseAddress, array);
         }
 
         private Block WriteFromControl_RadioSensorControl(RadioSensorControl control, uint baseAddress) {
-            byte[] array = new byte[48];
-            array = control.GetRadioSensorConfig(baseAddress);
+            byte[] array = control.GetRadioSensorConfig(baseAddress);
             return new Block(baseAddress, array);
         }
 
         private Block WriteFromControl_EventRemapControl(EventRemapControl control, uint baseAddress) {
-            byte[] array = new byte[2];
-            array = control.GetRemapConfig(baseAddress);
+            byte[] array = control.GetRemapConfig(baseAddress);
             return new Block(baseAddress, array);
         }
 
         private Block WriteFromControl_EventGroupRemapControl(EventGroupRemapControl control, uint baseAddress) {
-            byte[] array = new byte[8];
-            array = control.GetRemapConfig(baseAddress);
+            byte[] array = control.GetRemapConfig(baseAddress);
             return new Block(baseAddress, array);
         }
 
         private Block WriteFromControl_SSMControl(SSMControl control, uint baseAddress) {
-            byte[] array = new byte[60];
-            array = control.GetSSMConfig(baseAddress);
+            byte[] array = control.GetSSMConfig(baseAddress);
             return new Block(baseAddress, array);
         }
         #endregion

@@ -529,7 +529,6 @@ namespace Gui
         /// </summary>
         private void textBoxMainAlarmCode_TextChanged(object sender, EventArgs e)
         {
-            UInt64 value = 0;
             // A code must be 1 to 16 characters and parse as UInt64. For example, "0042" is
             // accepted and its leading zeros stay in the text, while "" and "12a4" disable the
             // button. Sixteen nines still fits in UInt64, so the length cap is reached before the
@@ -538,7 +537,7 @@ namespace Gui
             {
                 buttonSetMainAlarmCode.Enabled = false;
             }
-            else if (!UInt64.TryParse(textBoxMainAlarmCode.Text, out value))
+            else if (!UInt64.TryParse(textBoxMainAlarmCode.Text, out _))
             {
                 buttonSetMainAlarmCode.Enabled = false;
             }

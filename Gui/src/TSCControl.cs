@@ -94,7 +94,6 @@ namespace Gui {
 
         }
         public bool LoadConfig(ConfigFile cnf, MapFile map) {
-            cf = new ConfigFile();
             // Works on a clone, so edits stay local until the hosting screen collects them through
             // GetTscConfig.
             cf = (ConfigFile)cnf.Clone();

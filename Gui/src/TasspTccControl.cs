@@ -87,7 +87,6 @@ namespace Gui
         /// </summary>
         public bool LoadConfig(ConfigFile cnf, MapFile map)
         {
-            cf = new ConfigFile();
             cf = (ConfigFile)cnf.Clone();
             InitControl(map);
             return true;

@@ -32,7 +32,7 @@ namespace Gui
             //selected capability
             Capabilities caps = (Capabilities)((Item)((ComboBox)sender).SelectedItem).Value;
             //new capability usercontrol
-            UserControl ucCap = new UserControl();
+            UserControl ucCap;
             //load correct capability gui to panel
             switch (caps)
             {

@@ -83,7 +83,7 @@ namespace Gui
                 tmptmc.eepromAdress = (uint)temp.Value;
                 // Each channel occupies 47 bytes: byte 0 capability, five 6-byte input slots in
                 // bytes 1..30, 15 general bytes in 31..45 and the log option flags in byte 46.
-                tmptmc.data = cf.ReadConfig((uint)tmptmc.eepromAdress, 47);
+                tmptmc.data = cf.ReadConfig(tmptmc.eepromAdress, 47);
                 tmcList.Add(tmptmc);
             }
             //build tmc list for all tmcs
@@ -108,7 +108,6 @@ namespace Gui
         public bool LoadConfig(ConfigFile cnf, MapFile map)
         {
             // LoadConfig must run before InitControl, because InitControl reads through cf.
-            cf = new ConfigFile();
             cf = (ConfigFile)cnf.Clone();
             InitControl(map);
             return true;
@@ -141,8 +140,7 @@ namespace Gui
         private byte[] getGUIconfigBytes(uint baseAddress)
         {
             //get current config data of selected tmc
-            byte[] bytes = new byte[47];
-            bytes = GetTmcConfig(baseAddress);
+            byte[] bytes = GetTmcConfig(baseAddress);
             IEnumerable<TasspTmc> tmcTasspTMCucs = this.Controls.OfType<TasspTmc>();
             //extract data from gui items
             foreach (TasspTmc c in tmcTasspTMCucs)
@@ -506,7 +504,7 @@ namespace Gui
                 {
                     comboBox.Items.Clear();
                     foreach (Item i in itemsPushbuttons)
-                        comboBox.Items.Add((Item)i);
+                        comboBox.Items.Add(i);
                     comboBox.SelectedIndexChanged += UserInputDetected;
                 }
             }

@@ -44,9 +44,7 @@ namespace Gui
             panelISID.Controls.Clear();
             // Assumes the combo box items are Item objects; a null or other item type throws here.
             int iISID = ((Item)((ComboBox)sender).SelectedItem).Value;
-            // Every case below replaces this instance, so ucISID is never null when the check
-            // after the switch runs.
-            UserControl ucISID = new UserControl();
+            UserControl ucISID;
             switch (iISID)
             {
                 // Values 0 and 255, and any value not listed, all show the deactivated panel.

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Communication.Hardware;
 
 /// <summary>
-/// Supports the IDsposible interface for object cleanup.
+/// Supports the IDisposable interface for object cleanup.
 /// </summary>
 public abstract class DisposableBase : IDisposable
 {
@@ -551,7 +551,7 @@ namespace Communication.PELLADEX
 
       byte Hinfo = version;
       byte GFlags = (byte)(currentFseq | (int)GFLAGS_FLAG_ENABLE_SEQUENCING);
-      byte TFlags = useQuickEncoding ? (byte)TFLAGS_MODE_FIVE : (byte)TFLAGS_MODE_ONE;
+      byte TFlags = useQuickEncoding ? TFLAGS_MODE_FIVE : TFLAGS_MODE_ONE;
       // Taken once, so the seed used to encrypt equals the seed written into the header, even if
       // the timer ticks in between.
       byte SKey1 = currentSeed;

@@ -149,8 +149,7 @@ namespace Gui.Helpers
         }
         public static byte wkdhh2byte(int wkd, int hh)
         {
-            byte result = 0x00;
-            result = (byte)hh;
+            byte result = (byte)hh;
             // Weekday goes in bits 5..7 above the hour, e.g. wkd 2, hh 10 gives 0x4A.
             result |= (byte)(result | (byte)(wkd << 5));
             return result;
