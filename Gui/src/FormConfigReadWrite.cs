@@ -14,7 +14,7 @@ namespace Gui {
 
         private PELLADEX pelladex = null;
 
-        private Thread t = null;
+        private Thread worker = null;
 
 
         private uint address;
@@ -64,7 +64,7 @@ namespace Gui {
             newForm.pelladex = pelladex;
             newForm.address = address;
             newForm.length = length;
-            newForm.t = new Thread(newForm.ConfigRead);
+            newForm.worker = new Thread(newForm.ConfigRead);
             return newForm;
         }
 
@@ -72,7 +72,7 @@ namespace Gui {
             FormConfigReadWrite newForm = new FormConfigReadWrite();
             newForm.Text = newForm.translator.GetStringForKey("ReadingConfigData");
             newForm.pelladex = pelladex;
-            newForm.t = new Thread(newForm.ConfigReadAll);
+            newForm.worker = new Thread(newForm.ConfigReadAll);
             return newForm;
         }
 
@@ -82,7 +82,7 @@ namespace Gui {
             newForm.pelladex = pelladex;
             newForm.address = address;
             newForm.data = data;
-            newForm.t = new Thread(newForm.ConfigWrite);
+            newForm.worker = new Thread(newForm.ConfigWrite);
             return newForm;
         }
 
@@ -91,7 +91,7 @@ namespace Gui {
             newForm.Text = newForm.translator.GetStringForKey("WritingConfigData");
             newForm.pelladex = pelladex;
             newForm.config = config;
-            newForm.t = new Thread(newForm.ConfigWriteAll);
+            newForm.worker = new Thread(newForm.ConfigWriteAll);
             return newForm;
         }
 
@@ -108,18 +108,18 @@ namespace Gui {
         /// to marshal onto.
         /// </summary>
         private void FormConfigReadWrite_Load(object sender, EventArgs e) {
-            if (t != null) {
-                t.Start();
+            if (worker != null) {
+                worker.Start();
             }
         }
 
         private void buttonCancel_Click(object sender, EventArgs e) {
-            if (t != null) {
+            if (worker != null) {
                 // Aborting the worker thread ends any transfer in progress at whatever point it
                 // has reached; Join waits for it to finish before the dialog closes through its
                 // Cancel result.
-                t.Abort();
-                t.Join();
+                worker.Abort();
+                worker.Join();
             }
             // Shown without ShowDialog, as in translation mode, the Cancel result does not close it.
             Close();

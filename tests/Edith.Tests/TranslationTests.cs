@@ -94,11 +94,10 @@ namespace Edith.Tests
             Translate(Find(migtool, "buttonMigrate"), "Begjinne\n"); // ended with Enter, as Mono's text box has it
             migtool.Close();
 
-            Translator translator;
-            using (FormMigtool again = FormMigtool.LocalizableForm(out translator))
+            using (FormMigtool again = FormMigtool.LocalizableForm(out _))
                 Assert.Equal("Begjinne", Find(again, "buttonMigrate").Text);
             Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en");
-            using (FormMigtool english = FormMigtool.LocalizableForm(out translator))
+            using (FormMigtool english = FormMigtool.LocalizableForm(out _))
                 Assert.Equal("Start", Find(english, "buttonMigrate").Text);
         }
 
