@@ -78,8 +78,7 @@ namespace Gui {
                 comboBoxIntStopWkday.Items.Add(item);
             }
             foreach (Item item in tscAddresses) {
-                String displayString = "";
-                displayString = tscString(item);
+                String displayString = tscString(item);
                 Item newItem = new Item(item.Name, item.Value.ToString(), item.TextId);
                 newItem.DisplayString = displayString;
                 listBoxInfo.Items.Add(newItem);
@@ -191,8 +190,7 @@ namespace Gui {
             // weekday/hour. Both weekday combos must have a selection, because their items are
             // cast and read without a null check.
             byte[] prev = tscList[listBoxInfo.SelectedIndex].data;
-            byte tmp = 0;
-            tmp = (byte)numericUpDownTscIntStartSS.Value;
+            byte tmp = (byte)numericUpDownTscIntStartSS.Value;
             // Bit 7 of byte 0 is the disable flag, set just below, and bit 6 is kept from the
             // stored byte. Seconds occupy the low six bits, 0-59.
             tmp |= (byte)(prev[0] & 64);
@@ -202,28 +200,23 @@ namespace Gui {
                 tmp |= 0b10000000;
             }
             ret[0] = tmp;
-            tmp = 0;
             tmp = (byte)numericUpDownTscIntStartMM.Value;
             // The top two bits of the minutes byte are kept from the stored value. Minutes fill
             // the low six bits.
             tmp |= (byte)(prev[1] & 192);
             ret[1] = tmp;
-            tmp = 0;
             tmp = (byte)numericUpDownTscIntStartHH.Value;
             Item item = (Item)comboBoxIntStartWkday.SelectedItem;
             // Weekday goes in the top three bits and hour in the low five. For example, hour 7
             // with weekday value 3 gives 0x60 | 0x07 = 0x67.
             tmp |= (byte)(tmp | (item.Value << 5));
             ret[2] = tmp;
-            tmp = 0;
             tmp = (byte)numericUpDownTscIntStopSS.Value;
             tmp |= (byte)(prev[3] & 192);
             ret[3] = tmp;
-            tmp = 0;
             tmp = (byte)numericUpDownTscIntStopMM.Value;
             tmp |= (byte)(prev[4] & 192);
             ret[4] = tmp;
-            tmp = 0;
             tmp = (byte)numericUpDownTscIntStopHH.Value;
             item = (Item)comboBoxIntStopWkday.SelectedItem;
             tmp |= (byte)(tmp | (item.Value << 5));
@@ -322,8 +315,7 @@ namespace Gui {
             if (ValueChanged != null) {
                 this.ValueChanged.Invoke(this, e);
             }
-            String displayString = "";
-            displayString = tscString(item);
+            String displayString = tscString(item);
             Item newItem = new Item(item.Name, item.Value.ToString(), item.TextId);
             newItem.DisplayString = displayString;
             // Replacing the item refreshes its text in the list. The new item keeps the same

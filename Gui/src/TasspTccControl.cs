@@ -66,8 +66,7 @@ namespace Gui
             // Must run after tccList is filled, because tccString reads the block data by index.
             foreach (var item in TCCBaseAddress)
             {
-                string infostring = ""; 
-                infostring = tccString(item);
+                string infostring = tccString(item);
                 Item listitem = new Item(item.Name, item.Value.ToString(), item.TextId);
                 listitem.DisplayString = infostring;
                 listBoxInfo.Items.Add(listitem);
@@ -191,13 +190,11 @@ namespace Gui
                 temp |= 0x80;
             }
             tccbytes[0] = temp;
-            temp = 0;
 
             temp = (byte)numericUpDownTccIntStartMM.Value;
             // The top two bits of the minute and stop-second bytes are kept from the stored data.
             temp |= (byte)(readdata[1] & 0xC0);
             tccbytes[1] = temp;
-            temp = 0;
 
             temp = (byte)numericUpDownTccIntStartHH.Value;
             Item itmStartDay = (Item)comboBoxIntStartWkday.SelectedItem;
@@ -205,17 +202,14 @@ namespace Gui
             // bits.
             temp |= (byte)(temp | itmStartDay.Value << 5);
             tccbytes[2] = temp;
-            temp = 0;
 
             temp = (byte)numericUpDownTccIntStopSS.Value;
             temp |= (byte)(readdata[3] & 0xC0);
 
             tccbytes[3] = temp;
-            temp = 0;
             temp = (byte)numericUpDownTccIntStopMM.Value;
             temp |= (byte)(readdata[4] & 0xC0);
             tccbytes[4] = temp;
-            temp = 0;
 
             temp = (byte)numericUpDownTccIntStopHH.Value;
             Item itmStopDay = (Item)comboBoxIntStopWkday.SelectedItem;
@@ -330,8 +324,7 @@ namespace Gui
                 ValueChanged(this, e);
             }
 
-            string infoString = "";
-            infoString = tccString(itm);
+            string infoString = tccString(itm);
             Item listitem = new Item(itm.Name, itm.Value.ToString(),  itm.TextId);
             listitem.DisplayString = infoString;
             listBoxInfo.Items[listBoxInfo.SelectedIndex] = listitem;
