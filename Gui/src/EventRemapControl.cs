@@ -43,7 +43,7 @@ namespace Gui
         /// </summary>
         public void InitControl(FileHandling.MapFile mapFile)
         {
-            Helpers.Item[] remapAdresses = mapFile.GetItemSet("EventRemappingBaseAddress");
+            Helpers.Item[] remapAddresses = mapFile.GetItemSet("EventRemappingBaseAddress");
             Helpers.Item[] eventGroups = mapFile.GetItemSet("eventGroups");
             Helpers.Item[] events = mapFile.GetItemSet("events");
 
@@ -55,7 +55,7 @@ namespace Gui
             comboBoxEvent.Items.Clear();
             comboBoxEventGroup.Items.Clear();
 
-            foreach (Item item in remapAdresses) //Get config data and save to list
+            foreach (Item item in remapAddresses) //Get config data and save to list
             {
                 EventRemap er = new EventRemap();
 
@@ -64,7 +64,7 @@ namespace Gui
                 remaplist.Add(er);
             }
             // Slot items are added in the same order as remaplist so that indexes stay aligned.
-            foreach (Item i in remapAdresses)
+            foreach (Item i in remapAddresses)
             {
                 comboBoxEventRemapNumber.Items.Add(i);
             }

@@ -201,8 +201,8 @@ namespace Gui {
 
                 speedinfo = "";
 
-                Stopwatch st = new Stopwatch();
-                st.Start();
+                Stopwatch stopwatch = new Stopwatch();
+                stopwatch.Start();
                 address = 0;
                 // Runs while address is at most the last non-fill address, which ends the loop
                 // once address reaches bytesToSend.
@@ -223,9 +223,9 @@ namespace Gui {
                         progressBar.Value = (int)address + (int)blockSize;
                     });
                     // Speed is in bytes per second, counted from the start of the transfer.
-                    double speed = (address + blockSize) / st.Elapsed.TotalSeconds;
+                    double speed = (address + blockSize) / stopwatch.Elapsed.TotalSeconds;
                     speedinfo = "Transfer config: " + (address + blockSize).ToString() + "/" + bytesToSend.ToString();
-                    speedinfo += "        Time: " + st.Elapsed.ToString(@"mm\:ss\.ff");
+                    speedinfo += "        Time: " + stopwatch.Elapsed.ToString(@"mm\:ss\.ff");
                     speedinfo += "        Speed: " + String.Format("{0:0.00}", speed);
                     Invoke((EventHandler)delegate {
                         labelSpeedinfo.Text = speedinfo;
@@ -280,8 +280,8 @@ namespace Gui {
                 bytesToSend = 0;
                 speedinfo = "";
 
-                Stopwatch st = new Stopwatch();
-                st.Start();
+                Stopwatch stopwatch = new Stopwatch();
+                stopwatch.Start();
                 foreach (Block block in config.Blocks) {
                     // The shared address field moves forward chunk by chunk as each block is
                     // written.
@@ -335,9 +335,9 @@ namespace Gui {
                         Invoke((EventHandler)delegate {
                             progressBar.Value = written;
                         });
-                        speed = (address + blockLength) / st.Elapsed.TotalSeconds;
+                        speed = (address + blockLength) / stopwatch.Elapsed.TotalSeconds;
                         speedinfo = "Transfer config: " + (address + blockLength).ToString() + "/" + bytesToSend.ToString();
-                        speedinfo += "        Time: " + st.Elapsed.ToString(@"mm\:ss\.ff");
+                        speedinfo += "        Time: " + stopwatch.Elapsed.ToString(@"mm\:ss\.ff");
                         speedinfo += "        Speed: " + String.Format("{0:0.00}", speed);
                         Invoke((EventHandler)delegate {
                             labelSpeedinfo.Text = speedinfo;

@@ -62,18 +62,18 @@ namespace Gui
         /// </summary>
         public void InitControl(MapFile mapFile)
         {
-            Item[] adresses = mapFile.GetItemSet(itemSetName);
+            Item[] addresses = mapFile.GetItemSet(itemSetName);
 
             listBoxInfo.Items.Clear();
             records.Clear();
 
-            foreach (Item item in adresses)
+            foreach (Item item in addresses)
             {
                 records.Add(new Block((uint)item.Value, cf.ReadConfig((uint)item.Value, memByteSize)));
             }
-            for (int i = 0; i < adresses.Length; i++)
+            for (int i = 0; i < addresses.Length; i++)
             {
-                listBoxInfo.Items.Add(listItem(adresses[i], i));
+                listBoxInfo.Items.Add(listItem(addresses[i], i));
             }
 
             // Selecting the first row loads its bytes into the editor.

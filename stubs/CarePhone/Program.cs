@@ -122,7 +122,7 @@ namespace CarePhone
                 case Cmd.InfoRequest:
                     Console.WriteLine("InfoRequest type " + (p.Length > 0 ? p[0].ToString() : "-"));
                     if (p.Length != 1 || p[0] != (byte)InfoRequestType.EEPROMInfo) return Cmd.NotImplemented;
-                    answer = Concat(new byte[] { 0, 1 }, Be(EepromSize, 4));
+                    answer = Concat(new byte[] { 0, 1 }, BigEndian(EepromSize, 4));
                     return Cmd.GenData;
                 case Cmd.FFCalculation:
                 {
@@ -133,7 +133,7 @@ namespace CarePhone
                     long start = Math.Max(0, end - length), last = start;
                     for (long a = end - 1; a >= start; a--)
                         if (eeprom[a] != 0xFF) { last = a; break; }
-                    answer = Concat(new byte[] { 0 }, Be(last, 4));
+                    answer = Concat(new byte[] { 0 }, BigEndian(last, 4));
                     return Cmd.GenData;
                 }
                 case Cmd.ConfigRead:
@@ -193,7 +193,7 @@ namespace CarePhone
             return value;
         }
 
-        private static byte[] Be(long value, int width)
+        private static byte[] BigEndian(long value, int width)
         {
             byte[] bytes = new byte[width];
             for (int i = 0; i < width; i++) bytes[i] = (byte)(value >> (8 * (width - 1 - i)));

@@ -150,14 +150,14 @@ namespace Gui.Helpers
         public void SaveMapStrings()
         {
             // Writes every current map string and replaces the file's previous contents.
-            var ser = new ResourceWriter(resourcePath + mapResources);
+            var writer = new ResourceWriter(resourcePath + mapResources);
 
             foreach (string key in mapStrings.Keys)
             {
-                ser.AddResource(key, mapStrings[key]);
+                writer.AddResource(key, mapStrings[key]);
             }
 
-            ser.Close();
+            writer.Close();
         }
 
         // compares the current map strings to the translation file
@@ -269,29 +269,29 @@ namespace Gui.Helpers
 
             // Only keys already registered with SetString are read; other keys in the file are
             // ignored.
-            var sm = new ResourceSet(resourcePath + stringResources);
+            var reader = new ResourceSet(resourcePath + stringResources);
             foreach (string key in GetStringKeys())
             {
-                var value = sm.GetString(key);
+                var value = reader.GetString(key);
                 if (value != null)
                 {
                     strings[key] = value;
                 }
             }
 
-            sm.Close();
+            reader.Close();
         }
 
         public void SaveStrings()
         {
-            var w = new ResourceWriter(resourcePath + stringResources);
+            var writer = new ResourceWriter(resourcePath + stringResources);
 
             foreach (string key in strings.Keys)
             {
-                w.AddResource(key, strings[key]);
+                writer.AddResource(key, strings[key]);
             }
 
-            w.Close();
+            writer.Close();
         }
 
         public bool HasControlChanges()
