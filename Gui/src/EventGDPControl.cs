@@ -288,10 +288,9 @@ namespace Gui
                 msg += "EGDPlist[" + i + "]: " + BitConverter.ToString(eventGDPlist[i].data) + System.Environment.NewLine;
             }
 
-            Item selected;
             for (int i = 0; i < 5 && i < comboBoxEventGroup.Items.Count; i++)
             {
-                selected = (Item)comboBoxEventGroup.Items[i];
+                Item selected = (Item)comboBoxEventGroup.Items[i];
                 msg += "combo[" + i + "]: " + selected.Name + " " + selected.Value + Environment.NewLine;
             }
 

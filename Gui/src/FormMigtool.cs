@@ -253,10 +253,8 @@ namespace Gui
                     return;
                 }
 
+                // buttonMigrate_Click loads configInput from the path put in textBoxInputFile.
                 textBoxInputFile.Text = openFileDialog.FileName;
-                // configInput is set here when the user picks a file through this dialog, and
-                // buttonMigrate_Click loads it again from the path in textBoxInputFile.
-                configInput = chosenConfigInput;
                 // Puts the caret near the end so the right-aligned box shows the file name rather
                 // than the folder. For an empty text, Math.Max keeps the start at 0.
                 textBoxInputFile.SelectionStart = Math.Max(0, textBoxInputFile.Text.Length - 1);

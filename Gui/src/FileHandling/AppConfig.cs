@@ -154,7 +154,6 @@ namespace Gui.FileHandling
         {
             set
             {
-                // The cached confirmSave is updated together with the XML.
                 confirmSave = value;
                 appConfig.GetElementsByTagName("ConfirmSave")[0].FirstChild.Value = value.ToString();
                 appConfig.Save(appConfigFile);
