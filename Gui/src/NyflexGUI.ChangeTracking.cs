@@ -560,13 +560,19 @@ namespace Gui
             }
             byte[] data = null;
             // A null config means "read from the device". If the user cancels the dialog, data
-            // stays null and the control keeps its current value.
+            // stays null and the control keeps its current value. A composite control's mapping
+            // has no length: the whole image is read, and the control loads from it below.
             if (config == null)
             {
-                FormConfigReadWrite frm = FormConfigReadWrite.CreateConfigRead(this.pelladex , mapping.eeprom, length);
+                FormConfigReadWrite frm = length == 0 ? FormConfigReadWrite.CreateConfigReadAll(this.pelladex) : FormConfigReadWrite.CreateConfigRead(this.pelladex , mapping.eeprom, length);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     data = frm.Data;
+                    if (length == 0)
+                    {
+                        config = FileHandling.ConfigFile.CreateEmpty();
+                        config.Insert(0, data);
+                    }
                 }
             }
             else
@@ -615,8 +621,8 @@ namespace Gui
                 this.ReadToControl_GroupBox(group, mapping, data[0]);
                 return;
             }
-            // The composite controls read their own data from config. The bytes read above are not
-            // passed to them.
+            // The composite controls read their own records from config, which holds the device's
+            // image when they are read from the device.
             TasspTccControl tcc = c as TasspTccControl;
             if (tcc != null)
             {

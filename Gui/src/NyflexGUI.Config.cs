@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Communication.PELLADEX;
 using Gui.Helpers;
@@ -164,9 +165,10 @@ namespace Gui
                 }
 
 
-                // The change list is cleared once the dialog closes, whatever the dialog returns.
-                FormConfigReadWrite.CreateConfigWriteAll(pelladex, configFile).ShowDialog();
-                ClearChanges();
+                // Once the dialog has written the codes (OK), they leave the pending changes; every
+                // other edit stays pending, and a failed or cancelled write leaves them all.
+                if (FormConfigReadWrite.CreateConfigWriteAll(pelladex, configFile).ShowDialog() == DialogResult.OK)
+                    ClearChanges(configFile);
             }
         }
 
@@ -340,6 +342,22 @@ namespace Gui
         }
 
         /// <summary>
+        /// Takes the controls whose bytes all stand in written (a control with no mapping has none)
+        /// out of the pending changes; the others stay pending.
+        /// </summary>
+        private void ClearChanges(ConfigFile written)
+        {
+            changedControls.RemoveAll(control =>
+            {
+                ConfigFile own = ConfigFile.CreateEmpty();
+                WriteFromControl(control, own);
+                return own.Blocks.All(block => written.Blocks.Any(writtenBlock => writtenBlock.address <= block.address && block.address + block.data.Length <= writtenBlock.address + writtenBlock.data.Length));
+            });
+            if (changedControls.Count == 0)
+                ClearChanges();
+        }
+
+        /// <summary>
         /// Pass true to get only the controls edited since the last ClearChanges. Pass false to get
         /// every tagged control merged into activeConfig, which also updates activeConfig.
         /// </summary>
@@ -384,6 +402,9 @@ namespace Gui
             textBoxTeleNo_H.Text = textBoxTeleNo_H.Text.Replace("+", "00");
             textBoxTeleNo_I.Text = textBoxTeleNo_I.Text.Replace("+", "00");
             textBoxTeleNo_J.Text = textBoxTeleNo_J.Text.Replace("+", "00");
+            textBoxTeleNo_K.Text = textBoxTeleNo_K.Text.Replace("+", "00");
+            textBoxTeleNo_N.Text = textBoxTeleNo_N.Text.Replace("+", "00");
+            textBoxTeleNo_V.Text = textBoxTeleNo_V.Text.Replace("+", "00");
 
             textBoxTeleNo_A_EXT_CFG.Text = textBoxTeleNo_A_EXT_CFG.Text.Replace("+", "00");
             textBoxTeleNo_B_EXT_CFG.Text = textBoxTeleNo_B_EXT_CFG.Text.Replace("+", "00");
@@ -395,6 +416,7 @@ namespace Gui
             textBoxTeleNo_H_EXT_CFG.Text = textBoxTeleNo_H_EXT_CFG.Text.Replace("+", "00");
             textBoxTeleNo_I_EXT_CFG.Text = textBoxTeleNo_I_EXT_CFG.Text.Replace("+", "00");
             textBoxTeleNo_J_EXT_CFG.Text = textBoxTeleNo_J_EXT_CFG.Text.Replace("+", "00");
+            textBoxTeleNo_K_EXT_CFG.Text = textBoxTeleNo_K_EXT_CFG.Text.Replace("+", "00");
             textBoxTeleNo_V_EXT_CFG.Text = textBoxTeleNo_V_EXT_CFG.Text.Replace("+", "00");
             textBoxTeleNo_L_EXT_CFG.Text = textBoxTeleNo_L_EXT_CFG.Text.Replace("+", "00");
             textBoxTeleNo_M_EXT_CFG.Text = textBoxTeleNo_M_EXT_CFG.Text.Replace("+", "00");

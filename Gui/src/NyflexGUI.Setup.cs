@@ -502,7 +502,8 @@ namespace Gui
                 codesAreEqual = codesAreEqual && textBoxIPCode_e.Text == textBoxIPCode_f.Text;
                 codesAreEqual = codesAreEqual && textBoxIPCode_f.Text == textBoxIPCode_g.Text;
                 codesAreEqual = codesAreEqual && textBoxIPCode_g.Text == textBoxIPCode_h.Text;
-                codesAreEqual = codesAreEqual && textBoxIPCode_h.Text == textBoxIPCode_n.Text;
+                codesAreEqual = codesAreEqual && textBoxIPCode_h.Text == textBoxIPCode_k.Text;
+                codesAreEqual = codesAreEqual && textBoxIPCode_k.Text == textBoxIPCode_n.Text;
                 codesAreEqual = codesAreEqual && textBoxIPCode_n.Text == textBoxIPCode_v.Text;
             }
 
@@ -695,13 +696,11 @@ namespace Gui
                     WriteFromControl(textBoxIPCode_n_EXT_CFG, file);
                     WriteFromControl(textBoxIPCode_v_EXT_CFG, file);
                 }
-                // The dialog writes only the fields gathered in this file, and it returns before
-                // ClearChanges runs, so the changed-controls tracking is reset only after the
-                // write dialog has been closed.
-                FormConfigReadWrite.CreateConfigWriteAll(pelladex, file).ShowDialog();
-                // The codes were just sent to the device, so they are cleared from the pending
-                // changes. Otherwise they would still be reported as unsaved edits.
-                ClearChanges();
+                // The dialog writes only the fields gathered in this file. Once it has written
+                // them (OK), they leave the pending changes; every other edit stays pending, and
+                // a failed or cancelled write leaves them all.
+                if (FormConfigReadWrite.CreateConfigWriteAll(pelladex, file).ShowDialog() == DialogResult.OK)
+                    ClearChanges(file);
             }
         }
     }

@@ -937,6 +937,7 @@ namespace Gui
             taggedControls.Add(comboBoxClockAnswer);
             taggedControls.Add(comboBoxClockAnswer_EXT_CFG);
             taggedControls.Add(comboBoxRingSignalToSpeaker);
+            taggedControls.Add(comboBoxAnswerAllIncommingCalls);
             taggedControls.Add(comboBoxAnswerAllIncommingCalls_EXT_CFG);
 
             //Ring-Options added.

@@ -152,6 +152,17 @@ namespace Edith.Tests
             byte[] after = edith.Device.Eeprom();
             Assert.Equal(new[] { 0x200 }, Changed(before, after));
             Assert.Equal(Editor(Form, 0x200, 1)[0], after[0x200]);
+
+            // A composite editor loads its records as the device holds them (the first TSC at 0x1000).
+            var tsc = Setting<TSCControl>(Form, "TSC");
+            EditorTests.Answering("1812", () =>
+            {
+                for (Control page = tsc; page != null; page = page.Parent)
+                    if (page is TabPage tab) ((TabControl)tab.Parent).SelectedTab = tab;
+            });
+            Named<NumericUpDown>(tsc, "numericUpDownTscIntStartHH").Value = after[0x1002] == 7 ? 8 : 7;
+            ContextMenu(tsc, "ReadFromCarePhone");
+            Assert.Equal(after.Skip(0x1000).Take(6), Editor(Form, 0x1000, 6));
         }
 
         [UiFact]
@@ -160,6 +171,14 @@ namespace Edith.Tests
             ReadAll();
             var volume = Setting<NumericUpDown>(Form, "SpeakerVolume");
             volume.Value = volume.Value == 3 ? 2 : 3;
+            // Set main alarm code writes the codes alone: they leave the pending changes, the
+            // volume stays pending and goes with the next Write.
+            uint code = Form.nyflexGUI.map.GetMapping("Code_A").eeprom;
+            Named<TextBox>(Form.nyflexGUI, "textBoxMainAlarmCode").Text = "4711";
+            Press(Form, "buttonSetMainAlarmCode");
+            Assert.Equal(new byte[] { 0x47, 0x11 }, edith.Device.Eeprom().Skip((int)code).Take(2));
+            Assert.EndsWith(" *", Form.Text);
+            Assert.Equal(new byte[] { 0xFF }, Form.nyflexGUI.GetCurrentConfig(true).ReadConfig(code, 1));
             byte[] written = Editor(Form, 0, 0x8000);
             Form.writeToCarePhoneToolStripMenuItem.PerformClick();
             Assert.Equal(written, edith.Device.Eeprom());

@@ -146,7 +146,7 @@ namespace Edith.Tests
         /// Runs action and answers each password dialog it opens with password, then Cancel if the
         /// dialog stays open; returns the number of dialogs.
         /// </summary>
-        static int Answering(string password, Action action)
+        internal static int Answering(string password, Action action)
         {
             int dialogs = 0;
             var timer = new Timer { Interval = 50 };

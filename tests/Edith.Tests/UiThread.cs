@@ -26,6 +26,9 @@ namespace Edith.Tests
             thread = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(context);
+                // A handler's exception fails the test that raised it instead of opening Mono's
+                // exception dialog, which would wait for a click.
+                System.Windows.Forms.Application.ThreadException += (s, e) => System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.Exception).Throw();
                 foreach (Action action in queue.GetConsumingEnumerable()) action();
             });
             thread.IsBackground = true;
