@@ -136,8 +136,8 @@ namespace Gui
         }
 
         /// <summary>
-        /// Unlike the position box, this handler raises no InputDetected itself; only a resulting
-        /// selection change does.
+        /// Unlike the position box, this handler raises no InputDetected; the TMC editor stores the
+        /// tick from the check box's own CheckedChanged.
         /// </summary>
         private void checkBoxAnyTriggerType_CheckedChanged(object sender, EventArgs e)
         {

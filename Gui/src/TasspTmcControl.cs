@@ -17,8 +17,8 @@ namespace Gui
         private ConfigFile cf;
         private MapFile mf;
         /// <summary>
-        /// While true, UI events raised by programmatic changes are not saved back into tmcList;
-        /// set around every rebuild of the GUI.
+        /// While true, UI events raised by programmatic changes are not saved back into tmcList
+        /// nor reported as changes; set around every rebuild of the GUI.
         /// </summary>
         private bool BypassInputDetected = false;
         private System.ComponentModel.IContainer components;
@@ -422,19 +422,25 @@ namespace Gui
         /// <param name="byteTMC">Byte array containing TMC configuration data + capability item</param>
         private void updateUC(TasspTmc ucNew, byte[] byteTMC)
         {
-            //add eventhandler to all numericupdown controls
+            //add eventhandler to all numericupdown and checkbox controls
             foreach (Panel pCap in ucNew.Controls.Find("panelTMCcapability", true))
             {
-                foreach (Control numericUpDown in GetAllnumudControls(pCap))
+                foreach (Control control in GetAllnumudControls(pCap))
                 {
-                    ((NumericUpDown)numericUpDown).ValueChanged += UserInputDetected;
+                    if (control is CheckBox checkBox)
+                        checkBox.CheckedChanged += UserInputDetected;
+                    else
+                        ((NumericUpDown)control).ValueChanged += UserInputDetected;
                 }
             }
             foreach (Panel pIsid in ucNew.Controls.Find("panelISID", true))
             {
-                foreach (Control numericUpDown in GetAllnumudControls(pIsid))
+                foreach (Control control in GetAllnumudControls(pIsid))
                 {
-                    ((NumericUpDown)numericUpDown).ValueChanged += UserInputDetected;
+                    if (control is CheckBox checkBox)
+                        checkBox.CheckedChanged += UserInputDetected;
+                    else
+                        ((NumericUpDown)control).ValueChanged += UserInputDetected;
                 }
             }
             //get alarm types
@@ -533,14 +539,14 @@ namespace Gui
         /// <summary>
         /// Saves changes of any input control (combobox, textbox, ..) into bytearray config
         /// and stores it into the tmc list, triggers a valuechange event to notify form to tag
-        /// the changed data
+        /// the changed data; neither happens while the control is being filled
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void UserInputDetected(object sender, EventArgs e)
         {
             saveChangesToTmcList();
-            if (ValueChangedTMC != null)
+            if (ValueChangedTMC != null && !BypassInputDetected)
             {
                 ValueChangedTMC(this, e);
             }
@@ -564,7 +570,7 @@ namespace Gui
         }
 
         /// <summary>
-        /// Helper function to extract a control list
+        /// Helper function to extract a list of the number boxes and check boxes
         /// </summary>
         /// <param name="container">Parent Control</param>
         /// <returns>IEnumerable list with Controls</returns>
@@ -575,7 +581,7 @@ namespace Gui
             {
                 // Walks the control tree depth first, children before the parent.
                 controlList.AddRange(GetAllnumudControls(c));
-                if (c is NumericUpDown)
+                if (c is NumericUpDown || c is CheckBox)
                     controlList.Add(c);
             }
             return controlList;

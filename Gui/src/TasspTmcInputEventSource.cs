@@ -158,13 +158,13 @@ namespace Gui
         }
 
         /// <summary>
-        /// Throws if no input event is selected, because SelectedItem is then null.
+        /// Gives 0xFF, the erased byte, if no input event is selected.
         /// </summary>
         public byte getIEventByte()
         {
             // Casts the item's int Value to byte without a range check, so values above 255 wrap
             // (256 becomes 0).
-            return (byte)((Item)comboBoxInputEvent.SelectedItem).Value;
+            return comboBoxInputEvent.SelectedItem == null ? (byte)0xFF : (byte)((Item)comboBoxInputEvent.SelectedItem).Value;
         }
 
         public byte getISIDByte()

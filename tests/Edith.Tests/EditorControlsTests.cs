@@ -50,6 +50,25 @@ namespace Edith.Tests
             Assert.Equal(3, record[31 + 6]);
             Assert.Equal(0x08, record[46]);
             Assert.Equal(0xFF, tmc.GetTmcConfig(0x2000)[0]);
+            // Only viewing a TMC is no change.
+            var tmcs = Find<ComboBox>(tmc, "cbxTMC");
+            raised = 0;
+            tmcs.SelectedIndex = 0;
+            tmcs.SelectedIndex = 1;
+            Assert.Equal(0, raised);
+            // The erased TMC takes a capability with no input event chosen; ticks are stored.
+            tmcs.SelectedIndex = 0;
+            Pick(Find<ComboBox>(tmc, "comboBoxTMCCapability"), (int)Capabilities.PESensor);
+            Pick(Find<ComboBox>(tmc, "comboBoxISID"), 30);
+            var anyLocation = Find<CheckBox>(tmc, "checkBoxAnyLoco");
+            anyLocation.Checked = false;
+            Pick(Find<ComboBox>(tmc, "cbxLocation"), 3);
+            anyLocation.Checked = true;
+            Find<CheckBox>(tmc, "checkBoxActivateExtPES").Checked = true;
+            record = tmc.GetTmcConfig(0x2000);
+            Assert.Equal(new byte[] { (byte)Capabilities.PESensor, 0xFF, 30 }, record.Take(3));
+            Assert.Equal(0xFF, record[6]);
+            Assert.Equal(1, record[31 + 4]);
             // The capability panel is chosen by casting the map's item values to Capabilities.
             Assert.All(Map().GetItemSet("TMCCapabilities"), i => Assert.True(Enum.IsDefined(typeof(Capabilities), i.Value)));
         }
