@@ -45,6 +45,8 @@ namespace Gui
 
         List<EventGroupRemap> egremaplist = new List<EventGroupRemap>();
         const byte memByteSize = 8;
+        /// <summary>True while a slot's bytes are put into the boxes; no change is stored then.</summary>
+        bool loadingSlot;
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label labelRemapEventGroupNumber;
@@ -212,8 +214,10 @@ namespace Gui
                 }
             }
 
-            // From and To are detached so that filling them from stored bytes does not call
-            // eventRemappingChanged and write a half-loaded slot back.
+            // From and To are detached, and the other boxes' handlers only show the right boxes
+            // while loadingSlot is set, so that filling them from stored bytes does not write a
+            // half-loaded slot back or raise ValueChanged.
+            loadingSlot = true;
             turnOffChangeDetection();
 
             Gui.Helpers.Ux.setComboBox(buffer[0], comboBoxEventGroupFrom);
@@ -224,6 +228,7 @@ namespace Gui
             Gui.Helpers.Ux.setComboBox(buffer[3], comboBoxTSC);
 
             turnOnChangeDetection();
+            loadingSlot = false;
         }
 
         private void turnOffChangeDetection()
@@ -237,13 +242,14 @@ namespace Gui
             comboBoxEventGroupTo.SelectedIndexChanged += new EventHandler(comboBoxEventGroupTo_SelectedIndexChanged);
         }
         /// <summary>
-        /// Does nothing while no slot is selected, which avoids indexing the list with -1.
+        /// Does nothing while no slot is selected, which avoids indexing the list with -1, or
+        /// while a slot is being loaded.
         /// </summary>
         private void eventRemappingChanged(EventArgs e)
         {
 
 
-            if (comboBoxEventGroupRemapNumber.SelectedIndex < 0)
+            if (comboBoxEventGroupRemapNumber.SelectedIndex < 0 || loadingSlot)
             { return; }
 
             // Slots are found by list position, which works because the loop in InitControl adds

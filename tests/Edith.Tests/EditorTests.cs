@@ -137,6 +137,8 @@ namespace Edith.Tests
             editor.ConfigChanged += (gui, e) => raised.Add(e.Changed);
             Get<NumericUpDown>("numericUpDownDialoutfRedials_1").Value = 9;
             editor.ClearChanges();
+            // Browsing the event group remap slots is no change.
+            Find<ComboBox>(Get<Control>("eventGroupRemapControl"), "comboBoxEventGroupRemapNumber").SelectedIndex = 1;
 
             Assert.Equal(new[] { true, true, false }, raised);
             Assert.Empty(editor.GetCurrentConfig(true).Blocks);
