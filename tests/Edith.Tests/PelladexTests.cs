@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using Communication.Hardware;
 using Communication.PELLADEX;
@@ -129,6 +130,14 @@ namespace Edith.Tests
             {
                 FFCalculationResponse r = p.FFCalculation(true, 0x8000, 0x8000);
                 Assert.Equal(0x7FFFu, r.firstNonFFaddress);
+                // An ApplicationStart frame follows the first read's answer; each read still gets
+                // its own address's byte.
+                dev.Responder = req => new[] { Frame.Wrap(Cmd.GenData, new byte[] { 0, req[9] }), Frame.Wrap(Cmd.ApplicationStart, new byte[0]) }.Take(req[9] == 1 ? 2 : 1);
+                for (byte a = 1; a <= 5; a++)
+                {
+                    Assert.Equal(new[] { a }, p.ConfigRead(true, a, 1).Data);
+                    Thread.Sleep(200); // the frames that follow an answer come in before the next read
+                }
             }
             Assert.Equal(3, calls);
             Assert.Equal(new byte[] { 0, 0, 0x80, 0, 0, 0, 0x80, 0 }, new ArraySegment<byte>(dev.Requests[0], 6, 8));

@@ -448,8 +448,9 @@ namespace Communication.PELLADEX
       {
         byte[] rxedMessage = null;
 
-        // Clear down the serial ports
+        // Clear down the serial ports and the answers already received
         physicalLayer.Purge();
+        lock (rxQueue) rxQueue.Clear();
         // Send the actual message
         physicalLayer.SendMessage(message, message.Length);
 
