@@ -27,6 +27,8 @@ namespace Gui
             if (bBypass)
             {
                 textBoxDMPstatResult.Text += "Bypassed." + Environment.NewLine;
+                label.Text = "";
+                cbx.DataSource = units;
                 return;
             }
             dbh.setConstr(server);

@@ -74,6 +74,13 @@ namespace Edith.Tests
             Assert.Contains("password authentication failed for user \"edith\"", Section("EU"));
             Assert.Contains("S0001005,2", Section("AU"));
             Assert.Contains("S0001005,2", Section("Demo"));
+
+            Form.textBoxSerialnumber.Text = "S0001005";
+            Form.buttonSearchDMPsForUnit.PerformClick();
+            Form.checkBoxDMPAUBypass.Checked = true;
+            Form.buttonSearchDMPsForUnit.PerformClick();
+            Assert.Equal("", Form.labelUnitsDMPAU.Text);
+            Assert.Empty(Form.comboBoxUnitsDMPAU.Items);
         }
     }
 }
