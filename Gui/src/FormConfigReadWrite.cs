@@ -169,7 +169,7 @@ namespace Gui {
             //get the size of the eeprom
             InfoRequestResponse eepromInfo = pelladex.InfoRequest(InfoRequestType.EEPROMInfo);
             // Any other response type means the size is unknown, so nothing is read and the dialog
-            // is not closed with OK.
+            // shows the communication error.
             if (eepromInfo is InfoRequestResponseEEPROM) {
                 eepromSize = ((InfoRequestResponseEEPROM)eepromInfo).size;
             }
@@ -214,7 +214,7 @@ namespace Gui {
                     }
                     ConfigReadResponse readResponse = pelladex.ConfigRead(true, address, (byte)blockSize);
                     // A reply that is missing, failed or shorter than the requested block ends the
-                    // read; the dialog then stays open with no OK result.
+                    // read; the dialog then shows the communication error.
                     if (readResponse == null || readResponse.Data == null || readResponse.errorCode != 0 || readResponse.Data.Length != blockSize) {
                         success = false;
                         break;
@@ -238,6 +238,9 @@ namespace Gui {
             if (success) {
                 data = image;
                 Invoke((ThreadStart)CloseWithOK);
+            }
+            else {
+                SetStatus(translator.GetStringForKey("CommunicationError"));
             }
         }
 
@@ -358,13 +361,16 @@ namespace Gui {
                         address += (uint)blockLength;
                         written += blockLength;
                     }
-                    // A failed chunk stops all remaining blocks, and the dialog is not closed with
-                    // OK.
+                    // A failed chunk stops all remaining blocks, and the dialog shows the
+                    // communication error.
                     if (!success) break;
                 }
             }
             if (success) {
                 Invoke((ThreadStart)CloseWithOK);
+            }
+            else {
+                SetStatus(translator.GetStringForKey("CommunicationError"));
             }
         }
     }

@@ -261,13 +261,12 @@ namespace Edith.Tests
     {
         private readonly CarePhoneStandIn line = new CarePhoneStandIn(answer: false);
 
-        [UiFact]
-        public void ADeviceThatDoesNotAnswerLeavesTheDialogWithCommunicationErrorAndNoData()
+        /// <summary>
+        /// Runs open, which shows the read/write dialog, and returns the dialog's status once it
+        /// shows the communication error (or after 15 s), when the dialog is closed.
+        /// </summary>
+        static string Status(Action open)
         {
-            Form.comboBoxPort.Text = line.Port;
-            Form.buttonConnect.PerformClick();
-            var value = CarePhoneTests.Named<TextBox>(Form.nyflexGUI, "textBoxDirectValue");
-            value.Text = "unchanged";
             string status = null;
             DateTime giveUp = DateTime.Now.AddSeconds(15);
             var timer = new Timer { Interval = 100 };
@@ -279,10 +278,25 @@ namespace Edith.Tests
                 if (status == "Communication error" || DateTime.Now > giveUp) dialog.Close();
             };
             timer.Start();
-            CarePhoneTests.Press(Form, "buttonDirectRead");
+            open();
             timer.Dispose();
-            Assert.Equal("Communication error", status);
+            return status;
+        }
+
+        [UiFact]
+        public void ADeviceThatDoesNotAnswerLeavesTheDialogWithCommunicationErrorAndNoData()
+        {
+            Form.comboBoxPort.Text = line.Port;
+            Form.buttonConnect.PerformClick();
+            var value = CarePhoneTests.Named<TextBox>(Form.nyflexGUI, "textBoxDirectValue");
+            value.Text = "unchanged";
+            Assert.Equal("Communication error", Status(() => CarePhoneTests.Press(Form, "buttonDirectRead")));
             Assert.Equal("unchanged", value.Text);
+
+            Assert.Equal("Communication error", Status(() => Form.readFromCarePhoneToolStripMenuItem.PerformClick()));
+            ConfigFile config = ConfigFile.CreateEmpty();
+            config.Insert(0x100, new byte[] { 1 });
+            Assert.Equal("Communication error", Status(() => FormConfigReadWrite.CreateConfigWriteAll(Form.pelladex, config).ShowDialog()));
         }
 
         /// <summary>
