@@ -187,6 +187,7 @@ namespace Gui
         /// <param name="e">Event args.</param>
         private void buttonMigrate_Click(object sender, EventArgs e)
         {
+            isInputFile = isOutputFile = false;
             // Validate filenames
             if (radioButtonInputFile.Checked)
             {
@@ -277,11 +278,11 @@ namespace Gui
             // Check for file name
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                // Only a message is shown, and the code does not return. The chosen name is still
-                // copied into textBoxOutputFile below.
+                // A template is refused with a message; textBoxOutputFile keeps what it held.
                 if (saveFileDialog.FileName.Contains("template.cft"))
                 {
                     MessageBox.Show("Do not owerwrite template files.", "Bad file name");
+                    return;
                 }
 
                 textBoxOutputFile.Text = saveFileDialog.FileName;

@@ -191,6 +191,38 @@ namespace Edith.Tests
             input.SaveToFile(In("typed.cfw"));
             Migrate(Form, In("model1.cfw"), In("model2.cfw"), In("typed.cfw"));
             Assert.Equal((byte)0xCD, ConfigFile.CreateFromFile(In("model2.cfw")).ReadConfig(0x100, 1)[0]);
+
+            // Save file as refuses the template: the output box keeps its text. Start with no
+            // output name stops there; the next Start, from the care phone, asks for a link and
+            // builds nothing from the earlier input.
+            string template = Path.Combine(AssemblyInformation.AppDataPath, AppConfig.CarePhones[2].Folder, "ConfigFiles", "template.cft");
+            string kept = null;
+            void Answer() => OnDialog(box => box.DialogResult = DialogResult.Yes); // the next message box
+            OnDialog(migtool =>
+            {
+                TextBox output = CarePhoneTests.Named<TextBox>(migtool, "textBoxOutputFile");
+                output.Text = In("kept.cfw");
+                OnDialog(save =>
+                {
+                    Answer(); // overwrite the existing file?
+                    save.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = template;
+                    save.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                    Answer(); // Bad file name
+                });
+                CarePhoneTests.Named<Button>(migtool, "buttonOutputSaveFileAs").PerformClick();
+                kept = output.Text;
+                CarePhoneTests.Named<TextBox>(migtool, "textBoxInputFile").Text = In("model1.cfw");
+                output.Text = "";
+                Answer(); // File not found
+                CarePhoneTests.Named<Button>(migtool, "buttonMigrate").PerformClick();
+                CarePhoneTests.Named<RadioButton>(migtool, "radioButtonInputPhone").PerformClick();
+                output.Text = In("phone.cfw");
+                Answer(); // connect first
+                CarePhoneTests.Named<Button>(migtool, "buttonMigrate").PerformClick();
+            });
+            Form.migrationToolStripMenuItem.PerformClick();
+            Assert.Equal(In("kept.cfw"), kept);
+            Assert.False(File.Exists(In("phone.cfw")));
         }
 
         public override void Dispose()
