@@ -133,9 +133,9 @@ namespace Edith.Tests
                 // An ApplicationStart frame follows the first read's answer; each read still gets
                 // its own address's byte.
                 dev.Responder = req => new[] { Frame.Wrap(Cmd.GenData, new byte[] { 0, req[9] }), Frame.Wrap(Cmd.ApplicationStart, new byte[0]) }.Take(req[9] == 1 ? 2 : 1);
-                for (byte a = 1; a <= 5; a++)
+                for (byte address = 1; address <= 5; address++)
                 {
-                    Assert.Equal(new[] { a }, p.ConfigRead(true, a, 1).Data);
+                    Assert.Equal(new[] { address }, p.ConfigRead(true, address, 1).Data);
                     Thread.Sleep(200); // the frames that follow an answer come in before the next read
                 }
             }
