@@ -36,6 +36,7 @@ namespace Gui
         public TasspTmc()
         {
             InitializeComponent();
+            tasspTmcCapability1.CapabilityChanged += (s, e) => CapabilityChanged?.Invoke(this, e);
         }
 
         protected override void Dispose(bool disposing)

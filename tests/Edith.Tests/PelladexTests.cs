@@ -121,7 +121,7 @@ namespace Edith.Tests
                 Responder = req =>
                 {
                     calls++;
-                    if (calls == 1) return new[] { Frame.Wrap(Cmd.GenData, new byte[] { 0, 0, 0, 0x80, 0 }, badChecksum: true) };
+                    if (calls == 1) return new[] { new byte[] { 0xC0, 0x04, 0xC1 }, Frame.Wrap(Cmd.GenData, new byte[] { 0, 0, 0, 0x80, 0 }, badChecksum: true) };
                     if (calls == 2) return new[] { Frame.Wrap(Cmd.NAK, new byte[0]) };
                     return new[] { Frame.Wrap(Cmd.GenData, new byte[] { 0, 0, 0, 0x7F, 0xFF }) };
                 }

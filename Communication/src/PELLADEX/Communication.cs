@@ -679,8 +679,9 @@ namespace Communication.PELLADEX
 
       for (int i = 0; i < checksum.Length; ++i)
       {
-        // Any mismatch drops the frame without notice. The sender only sees this as a timeout.
-        if (checksum[i] != decodedBytes[checksumDecodeLength + i])
+        // A frame shorter than its checksum, or any mismatch, drops the frame without notice. The
+        // sender only sees this as a timeout.
+        if (checksumDecodeLength < 0 || checksum[i] != decodedBytes[checksumDecodeLength + i])
         {
           return;
         }
@@ -807,9 +808,9 @@ namespace Communication.PELLADEX
     {
       lock (messageQueue)
       {
-        if (messageQueue.Count == 0)
+        while (messageQueue.Count == 0)
         {
-          // Blocks with no timeout until a valid frame has been decoded.
+          // Blocks with no timeout until a valid frame has been decoded and is still queued.
           Monitor.Wait(messageQueue);
         }
         return messageQueue.Dequeue();
